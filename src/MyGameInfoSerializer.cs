@@ -1,0 +1,10 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf.Meta;
+using ProtoBuf.Serializers;
+
+
+public sealed partial class MyGameInfoSerializer : TypeModel
+{
+  private static readonly Dictionary<Type, int> knownTypes;
+}

@@ -1,0 +1,1148 @@
+namespace ProtoBuf.Serializers
+{
+    public sealed partial class MyGameInfoSerializer : global::ProtoBuf.Meta.TypeModel
+    {
+        static GameInfo.ToastBuffItem Read(GameInfo.ToastBuffItem obj, global::ProtoBuf.ProtoReader source)
+        {
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                case 1:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.ToastBuffItem pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.ToastBuffItem()), source);
+
+                        obj = pObj;
+                    }
+                    int num2 = source.ReadInt32();
+                    obj.ID = num2;
+                    break;
+                case 2:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.ToastBuffItem pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.ToastBuffItem()), source);
+
+                        obj = pObj;
+                    }
+                    
+                    string text1 = source.ReadString();
+                    if (text1 != null)
+                    {
+                        obj.Name = text1;
+                    }
+                    break;
+                case 3:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.ToastBuffItem pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.ToastBuffItem()), source);
+
+                        obj = pObj;
+                    }
+                    int num4 = source.ReadInt32();
+                    obj.Attr = num4;
+                    break;
+                case 4:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.ToastBuffItem pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.ToastBuffItem()), source);
+
+                        obj = pObj;
+                    }
+                    int num5 = source.ReadInt32();
+                    obj.Toast = num5;
+                    break;
+                case 5:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.ToastBuffItem pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.ToastBuffItem()), source);
+
+                        obj = pObj;
+                    }
+                    int num6 = source.ReadInt32();
+                    obj.Type = num6;
+                    break;
+                case 6:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.ToastBuffItem pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.ToastBuffItem()), source);
+
+                        obj = pObj;
+                    }
+                    int num7 = source.ReadInt32();
+                    obj.Time = num7;
+                    break;
+                default:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.ToastBuffItem pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.ToastBuffItem()), source);
+
+                        obj = pObj;
+                    }
+                    source.SkipField();
+                    break;
+                }
+            }
+
+
+            if ((object)obj == null)
+            {
+                GameInfo.ToastBuffItem pObj;
+                global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.ToastBuffItem()), source);
+
+                return pObj;
+            }
+            return obj;
+        }
+
+        static void Write(GameInfo.cTask obj, global::ProtoBuf.ProtoWriter dest)
+        {
+            if (object.ReferenceEquals(((object)obj).GetType(), typeof(GameInfo.cTask)) == false)
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameInfo.cTask), ((object)obj).GetType());
+
+
+
+            var pString1 = obj.Name;
+            if (pString1 != null)
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(pString1, dest);
+                }
+            }
+
+            int pInt32;
+            pInt32 = obj.Number;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            pInt32 = obj.RewardID;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            var pString2 = obj.Image;
+            if (pString2 != null)
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(pString2, dest);
+                }
+            }
+
+
+            pInt32 = obj.Type;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            pInt32 = obj.Difficulty;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            pInt32 = obj.QuickGold;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+        }
+
+        static GameInfo.cTask Read(GameInfo.cTask obj, global::ProtoBuf.ProtoReader source)
+        {
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                case 1:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.cTask pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.cTask()), source);
+
+                        obj = pObj;
+                    }
+
+                    string text1 = source.ReadString();
+                    if (text1 != null)
+                    {
+                        obj.Name = text1;
+                    }
+                    break;
+                case 2:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.cTask pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.cTask()), source);
+
+                        obj = pObj;
+                    }
+                    int num2 = source.ReadInt32();
+                    obj.Number = num2;
+                    break;
+                case 3:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.cTask pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.cTask()), source);
+
+                        obj = pObj;
+                    }
+                    int num3 = source.ReadInt32();
+                    obj.RewardID = num3;
+                    break;
+                case 4:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.cTask pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.cTask()), source);
+
+                        obj = pObj;
+                    }
+
+                    string text2 = source.ReadString();
+                    if (text2 != null)
+                    {
+                        obj.Image = text2;
+                    }
+                    break;
+                case 5:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.cTask pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.cTask()), source);
+
+                        obj = pObj;
+                    }
+                    int num5 = source.ReadInt32();
+                    obj.Type = num5;
+                    break;
+                case 6:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.cTask pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.cTask()), source);
+
+                        obj = pObj;
+                    }
+                    int num6 = source.ReadInt32();
+                    obj.Difficulty = num6;
+                    break;
+                case 7:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.cTask pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.cTask()), source);
+
+                        obj = pObj;
+                    }
+                    int num7 = source.ReadInt32();
+                    obj.QuickGold = num7;
+                    break;
+                default:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.cTask pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.cTask()), source);
+
+                        obj = pObj;
+                    }
+                    source.SkipField();
+                    break;
+                }
+            }
+
+
+            if ((object)obj == null)
+            {
+                GameInfo.cTask pObj;
+                global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.cTask()), source);
+
+                return pObj;
+            }
+            return obj;
+        }
+
+        static void Write(GameInfo.LineupEffectInfo obj, global::ProtoBuf.ProtoWriter dest)
+        {
+            if (object.ReferenceEquals(((object)obj).GetType(), typeof(GameInfo.LineupEffectInfo)) == false)
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameInfo.LineupEffectInfo), ((object)obj).GetType());
+
+
+
+            int pInt32;
+            pInt32 = obj.ID;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            GameInfo.LineupEffectType pEnum1 = obj.Type;
+            if (pEnum1 != default(GameInfo.LineupEffectType))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+                    switch (pEnum1)
+                    {
+                    case GameInfo.LineupEffectType.EFFECT_PROPERTY_CHANGE:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                        break;
+                    case GameInfo.LineupEffectType.EFFECT_GENIU_ADDITION:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                        break;
+                    case GameInfo.LineupEffectType.EFFECT_GENIU_SPECIAL_ADDITION:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                        break;
+                    case GameInfo.LineupEffectType.EFFECT_GENIU_INTENSIFY:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+                        break;
+                    default:
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)pEnum1);
+                        break;
+                    }
+                }
+            }
+
+
+            GameInfo.SiteTyep pEnum2 = obj.Site;
+            if (pEnum2 != GameInfo.SiteTyep.SITE_FRONT)
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+                    switch (pEnum2)
+                    {
+                    case GameInfo.SiteTyep.SITE_FRONT:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+                        break;
+                    case GameInfo.SiteTyep.SITE_UPPER_BERTH:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                        break;
+                    case GameInfo.SiteTyep.SITE_LOWER_BERTH:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                        break;
+                    case GameInfo.SiteTyep.SITE_REAR:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                        break;
+                    default:
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)pEnum2);
+                        break;
+                    }
+                }
+            }
+
+
+            pInt32 = obj.Num;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            var pString1 = obj.Params;
+            if (pString1 != null)
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(pString1, dest);
+                }
+            }
+
+
+            GameInfo.TargetTyep pEnum3 = obj.Target;
+            if (pEnum3 != GameInfo.TargetTyep.TARGET_PLAYER)
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+                    switch (pEnum3)
+                    {
+                    case GameInfo.TargetTyep.TARGET_PLAYER:
+                        global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+                        break;
+                    default:
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)pEnum3);
+                        break;
+                    }
+                }
+            }
+
+
+            pInt32 = obj.ATN;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            pInt32 = obj.DEF;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            pInt32 = obj.AHP;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            var pString2 = obj.Descr;
+            if (pString2 != null)
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(pString2, dest);
+                }
+            }
+
+
+            var pString3 = obj.Name;
+            if (pString3 != null)
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(pString3, dest);
+                }
+            }
+        }
+
+        static GameInfo.LineupEffectInfo Read(GameInfo.LineupEffectInfo obj, global::ProtoBuf.ProtoReader source)
+        {
+            GameInfo.LineupEffectType val1 = default(GameInfo.LineupEffectType);
+            GameInfo.SiteTyep val2 = default(GameInfo.SiteTyep);
+            GameInfo.TargetTyep val3 = default(GameInfo.TargetTyep);
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                case 1:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.LineupEffectInfo pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.LineupEffectInfo()), source);
+
+                        obj = pObj;
+                    }
+                    int num2 = source.ReadInt32();
+                    obj.ID = num2;
+                    break;
+                case 2:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.LineupEffectInfo pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.LineupEffectInfo()), source);
+
+                        obj = pObj;
+                    }
+                    int num3 = source.ReadInt32();
+                    GameInfo.LineupEffectType pEnum1 = GameInfo.LineupEffectType.EFFECT_PROPERTY_CHANGE;
+                    switch (num3)
+                    {
+                    case 1:
+                        pEnum1 = GameInfo.LineupEffectType.EFFECT_PROPERTY_CHANGE;
+                        break;
+                    case 2:
+                        pEnum1 = GameInfo.LineupEffectType.EFFECT_GENIU_ADDITION;
+                        break;
+                    case 3:
+                        pEnum1 = GameInfo.LineupEffectType.EFFECT_GENIU_SPECIAL_ADDITION;
+                        break;
+                    case 4:
+                        pEnum1 = GameInfo.LineupEffectType.EFFECT_GENIU_INTENSIFY;
+                        break;
+                    default:
+                        source.ThrowEnumException(typeof(GameInfo.LineupEffectType), num3);
+                        break;
+                    }
+
+                    val1 = pEnum1;
+                    obj.Type = val1;
+                    break;
+                case 3:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.LineupEffectInfo pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.LineupEffectInfo()), source);
+
+                        obj = pObj;
+                    }
+                    int num4 = source.ReadInt32();
+                    GameInfo.SiteTyep pEnum2 = GameInfo.SiteTyep.SITE_FRONT;
+                    switch (num4)
+                    {
+                    case 0:
+                        pEnum2 = GameInfo.SiteTyep.SITE_FRONT;
+                        break;
+                    case 1:
+                        pEnum2 = GameInfo.SiteTyep.SITE_UPPER_BERTH;
+                        break;
+                    case 2:
+                        pEnum2 = GameInfo.SiteTyep.SITE_LOWER_BERTH;
+                        break;
+                    case 3:
+                        pEnum2 = GameInfo.SiteTyep.SITE_REAR;
+                        break;
+                    default:
+                        source.ThrowEnumException(typeof(GameInfo.SiteTyep), num4);
+                        break;
+                    }
+
+                    val2 = pEnum2;
+                    obj.Site = val2;
+                    break;
+                case 4:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.LineupEffectInfo pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.LineupEffectInfo()), source);
+
+                        obj = pObj;
+                    }
+                    int num5 = source.ReadInt32();
+                    obj.Num = num5;
+                    break;
+                case 5:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.LineupEffectInfo pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.LineupEffectInfo()), source);
+
+                        obj = pObj;
+                    }
+                    
+                    string text1 = source.ReadString();
+                    if (text1 != null)
+                    {
+                        obj.Params = text1;
+                    }
+                    break;
+                case 6:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.LineupEffectInfo pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.LineupEffectInfo()), source);
+
+                        obj = pObj;
+                    }
+                    int num7 = source.ReadInt32();
+                    switch (num7)
+                    {
+                    case 0:
+                        val3 = GameInfo.TargetTyep.TARGET_PLAYER;
+                        break;
+                    default:
+                        source.ThrowEnumException(typeof(GameInfo.TargetTyep), num7);
+                        break;
+                    }
+
+                    obj.Target = val3;
+                    break;
+                case 7:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.LineupEffectInfo pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.LineupEffectInfo()), source);
+
+                        obj = pObj;
+                    }
+                    int num8 = source.ReadInt32();
+                    obj.ATN = num8;
+                    break;
+                case 8:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.LineupEffectInfo pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.LineupEffectInfo()), source);
+
+                        obj = pObj;
+                    }
+                    int num9 = source.ReadInt32();
+                    obj.DEF = num9;
+                    break;
+                case 9:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.LineupEffectInfo pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.LineupEffectInfo()), source);
+
+                        obj = pObj;
+                    }
+                    int num10 = source.ReadInt32();
+                    obj.AHP = num10;
+                    break;
+                case 10:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.LineupEffectInfo pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.LineupEffectInfo()), source);
+
+                        obj = pObj;
+                    }
+                    
+                    string text2 = source.ReadString();
+                    if (text2 != null)
+                    {
+                        obj.Descr = text2;
+                    }
+                    break;
+                case 11:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.LineupEffectInfo pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.LineupEffectInfo()), source);
+
+                        obj = pObj;
+                    }
+                    
+                    string text3 = source.ReadString();
+                    if (text3 != null)
+                    {
+                        obj.Name = text3;
+                    }
+                    break;
+                default:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.LineupEffectInfo pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.LineupEffectInfo()), source);
+
+                        obj = pObj;
+                    }
+                    source.SkipField();
+                    break;
+                }
+            }
+
+
+            if ((object)obj == null)
+            {
+                GameInfo.LineupEffectInfo pObj;
+                global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.LineupEffectInfo()), source);
+
+                return pObj;
+            }
+            return obj;
+        }
+
+        // key == 1
+        // value == 2
+        static void Write(global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.Dictionary<int, GameInfo.OneStageInfo>> obj, global::ProtoBuf.ProtoWriter dest)
+        {
+            int pInt32 = obj.Key;
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+            }
+
+
+            var pDict = obj.Value;
+            if ((object)pDict != null)
+            {
+                pDict = obj.Value;
+                using (var items =
+                      ((global::System.Collections.Generic.IDictionary<int, GameInfo.OneStageInfo>)pDict).GetEnumerator())
+                {
+                    while (items.MoveNext())
+                    {
+                        var item = items.Current;
+                        {
+                            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+                            var tok = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+                            Write(item, dest);
+                            global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+                        }
+                    }
+                }
+            }
+        }
+
+
+        // key == 1
+        // value == 2
+        static global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.Dictionary<int, GameInfo.OneStageInfo>> Read(global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.Dictionary<int, GameInfo.OneStageInfo>> obj, global::ProtoBuf.ProtoReader source)
+        {
+            int key1 = obj.Key;
+            var pDict1 = obj.Value;
+
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                case 1:
+                    var num2 = source.ReadInt32();
+                    key1 = num2;
+                    break;
+                case 2:
+                    var pDict2 = pDict1;
+                    if ((object)pDict1 == null)
+                    {
+                        pDict1 = new global::System.Collections.Generic.Dictionary<int, GameInfo.OneStageInfo>();
+                    }
+
+                    int num3 = source.FieldNumber;
+
+                    do
+                    {
+                        var pItem = default(global::System.Collections.Generic.KeyValuePair<int, GameInfo.OneStageInfo>);
+                        var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        pItem = Read(pItem, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+                        ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, GameInfo.OneStageInfo>>)pDict1).Add(pItem);
+                    } while (source.TryReadFieldHeader(num3));
+
+                    var local = object.ReferenceEquals((object)pDict2, (object)pDict1) ? null : pDict1;
+                    if (local != null)
+                    {
+                        pDict1 = local;
+                    }
+
+                    break;
+                default:
+                    source.SkipField();
+                    break;
+                }
+            }
+
+
+            obj = new global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.Dictionary<int, GameInfo.OneStageInfo>>(key1, pDict1);
+            return obj;
+        }
+
+        static void Write(GameInfo.StreakBuffItem obj, global::ProtoBuf.ProtoWriter dest)
+        {
+            if (object.ReferenceEquals(((object)obj).GetType(), typeof(GameInfo.StreakBuffItem)) == false)
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameInfo.StreakBuffItem), ((object)obj).GetType());
+
+
+
+            int pInt32;
+            pInt32 = obj.ID;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            var pString1 = obj.Name;
+            if (pString1 != null)
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(pString1, dest);
+                }
+            }
+
+
+            pInt32 = obj.Attr;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            pInt32 = obj.Time;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+        }
+
+        static GameInfo.StreakBuffItem Read(GameInfo.StreakBuffItem obj, global::ProtoBuf.ProtoReader source)
+        {
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                case 1:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.StreakBuffItem pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.StreakBuffItem()), source);
+
+                        obj = pObj;
+                    }
+                    int num2 = source.ReadInt32();
+                    obj.ID = num2;
+                    break;
+                case 2:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.StreakBuffItem pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.StreakBuffItem()), source);
+
+                        obj = pObj;
+                    }
+                    string text1 = source.ReadString();
+                    if (text1 != null)
+                    {
+                        obj.Name = text1;
+                    }
+                    break;
+                case 3:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.StreakBuffItem pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.StreakBuffItem()), source);
+
+                        obj = pObj;
+                    }
+                    int num4 = source.ReadInt32();
+                    obj.Attr = num4;
+                    break;
+                case 4:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.StreakBuffItem pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.StreakBuffItem()), source);
+
+                        obj = pObj;
+                    }
+                    int num5 = source.ReadInt32();
+                    obj.Time = num5;
+                    break;
+                default:
+                    if ((object)obj == null)
+                    {
+                        GameInfo.StreakBuffItem pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.StreakBuffItem()), source);
+
+                        obj = pObj;
+                    }
+                    source.SkipField();
+                    break;
+                }
+            }
+
+            if ((object)obj == null)
+            {
+                GameInfo.StreakBuffItem pObj;
+                global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.StreakBuffItem()), source);
+
+                return pObj;
+            }
+            return obj;
+        }
+
+        static void Write(GameInfo.VipInfo obj, global::ProtoBuf.ProtoWriter dest)
+        {
+            if (object.ReferenceEquals(((object)obj).GetType(), typeof(GameInfo.VipInfo)) == false)
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameInfo.VipInfo), ((object)obj).GetType());
+
+
+
+            int pInt32;
+            pInt32 = obj.Level;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            pInt32 = obj.Class;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            pInt32 = obj.Rmb;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            pInt32 = obj.IsShowVIP;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            var pSingle = obj.HorseSpeed;
+            if (pSingle != default(float))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, dest);
+                    global::ProtoBuf.ProtoWriter.WriteSingle(pSingle, dest);
+                }
+            }
+
+
+            pInt32 = obj.TiliMaxAddend;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            pInt32 = obj.JunlingMaxAddend;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            pInt32 = obj.TaofaMaxAddend;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            pInt32 = obj.TiaozhanMaxAddend;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            pInt32 = obj.WujiangMaxAddend;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            pInt32 = obj.HaoyouMaxAddend;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            pInt32 = obj.TiliHuifuMaxAddend;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            pInt32 = obj.JunlingHuifuMaxAddend;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            pInt32 = obj.TaofaHuifuMaxAddend;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            pInt32 = obj.TiaozhanHuifuMaxAddend;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            pSingle = obj.TiaozhanCdTimeAddend;
+            if (pSingle != default(float))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Fixed32, dest);
+                    global::ProtoBuf.ProtoWriter.WriteSingle(pSingle, dest);
+                }
+            }
+
+
+            pInt32 = obj.EnableYijianJingjiu;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            pInt32 = obj.YuanbaoForYijianJingjiu;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            pInt32 = obj.EnableDalaba;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            pInt32 = obj.EnableRuchiRuzui;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            pInt32 = obj.WujiangLanweiAddend;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            var pString1 = obj.Bonus;
+            if (pString1 != null)
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.String, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(pString1, dest);
+                }
+            }
+
+
+            pInt32 = obj.UnionHudunAddend;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+
+
+            var pObj1 = obj.UnionBattleAdd;
+            if (pObj1 != null)
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.String, dest);
+                    var tok = global::ProtoBuf.ProtoWriter.StartSubItem(pObj1, dest);
+                    Write(pObj1, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+                }
+            }
+
+
+            pInt32 = obj.UnionBattleScoreAdd;
+            if (pInt32 != default(int))
+            {
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(pInt32, dest);
+                }
+            }
+        }
+    }
+}
