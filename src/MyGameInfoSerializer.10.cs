@@ -1,5 +1,4 @@
 using System;
-using GameInfo;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
@@ -66,11 +65,11 @@ public sealed partial class MyGameInfoSerializer : TypeModel {
 		if (obj.ZhengYing != default(ZhenYingType)) {
 			ProtoWriter.WriteFieldHeader((int)14, WireType.Variant, dest);
 			switch (obj.ZhengYing) {
-				case ZhenYingType.Wu: ProtoWriter.WriteInt32(0, dest); break;
-				case ZhenYingType.Normal: ProtoWriter.WriteInt32(1, dest); break;
-				case ZhenYingType.Yu: ProtoWriter.WriteInt32(2, dest); break;
-				case ZhenYingType.Qing: ProtoWriter.WriteInt32(3, dest); break;
-				case ZhenYingType.Hong: ProtoWriter.WriteInt32(4, dest); break;
+				case ZhenYingType.ZY_NULL: ProtoWriter.WriteInt32(0, dest); break;
+				case ZhenYingType.ZY_CARD: ProtoWriter.WriteInt32(1, dest); break;
+				case ZhenYingType.ZY_GOD: ProtoWriter.WriteInt32(2, dest); break;
+				case ZhenYingType.ZY_AUXI: ProtoWriter.WriteInt32(3, dest); break;
+				case ZhenYingType.ZY_EFFECT: ProtoWriter.WriteInt32(4, dest); break;
 				default: ProtoWriter.ThrowEnumException(dest, (object)obj.ZhengYing); break;
 			}
 		}

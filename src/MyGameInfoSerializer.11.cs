@@ -87,19 +87,19 @@ public sealed partial class MyGameInfoSerializer:TypeModel
                     switch (num1)
                     {
                         case 0:
-                            obj = ZhenYingType.Zhanshi;
+                            obj = ZhenYingType.ZY_NULL;
                             break;
                         case 1:
-                            obj = ZhenYingType.Shuhao;
+                            obj = ZhenYingType.ZY_CARD;
                             break;
                         case 2:
-                            obj = ZhenYingType.Shushi;
+                            obj = ZhenYingType.ZY_GOD;
                             break;
                         case 3:
-                            obj = ZhenYingType.Fashi;
+                            obj = ZhenYingType.ZY_AUXI;
                             break;
                         case 4:
-                            obj = ZhenYingType.Ciro;
+                            obj = ZhenYingType.ZY_EFFECT;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(ZhenYingType), num1);
@@ -220,7 +220,7 @@ public sealed partial class MyGameInfoSerializer:TypeModel
         int iD = value.ID;
         if (iD != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(iD, writer);
         }
         if (value.Name != null)
@@ -236,13 +236,13 @@ public sealed partial class MyGameInfoSerializer:TypeModel
         int unlockLevel = value.UnlockLevel;
         if (unlockLevel != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(unlockLevel, writer);
         }
         int equipID = value.EquipID;
         if (equipID != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(equipID, writer);
         }
     }
@@ -298,7 +298,7 @@ public sealed partial class MyGameInfoSerializer:TypeModel
         int iD = value.ID;
         if (iD != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(iD, writer);
         }
         if (value.Name != null)
@@ -319,19 +319,19 @@ public sealed partial class MyGameInfoSerializer:TypeModel
         int rewardType = value.RewardType;
         if (rewardType != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(rewardType, writer);
         }
         int rewardVal = value.RewardVal;
         if (rewardVal != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(rewardVal, writer);
         }
         int rewardID = value.RewardID;
         if (rewardID != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(rewardID, writer);
         }
         if (value.AreaCityID != null)
@@ -428,13 +428,13 @@ public sealed partial class MyGameInfoSerializer:TypeModel
         int iD = value.ID;
         if (iD != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(iD, writer);
         }
         int areaId = value.AreaID;
         if (areaId != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(areaId, writer);
         }
         if (value.Name != null)
@@ -450,31 +450,31 @@ public sealed partial class MyGameInfoSerializer:TypeModel
         int type1 = value.Type;
         if (type1 != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(type1, writer);
         }
         int salary = value.Salary;
         if (salary != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(salary, writer);
         }
         int needLevel = value.NeedLevel;
         if (needLevel != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(needLevel, writer);
         }
         int occupancy = value.Occupancy;
         if (occupancy != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(occupancy, writer);
         }
         int crossOwn = value.CrossOwn;
         if (crossOwn != 0)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(crossOwn, writer);
         }
     }
@@ -551,18 +551,18 @@ public sealed partial class MyGameInfoSerializer:TypeModel
         if (type != typeof(CardArmInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(CardArmInfo), type);
         CardArmType aid = value.AID;
-        if (aid != CardArmType.None)
+        if (aid != default(CardArmType))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (aid)
             {
-                case CardArmType.Sword:
+                case CardArmType.ARM_GREEN:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case CardArmType.Bow:
+                case CardArmType.ARM_BLUE:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case CardArmType.BookArm:
+                case CardArmType.ARM_PURPLE:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -573,7 +573,7 @@ public sealed partial class MyGameInfoSerializer:TypeModel
         int type1 = value.Type;
         if (type1 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(type1, writer);
         }
         if (value.Name != null)
@@ -604,13 +604,13 @@ public sealed partial class MyGameInfoSerializer:TypeModel
                     switch (num)
                     {
                         case 1:
-                            obj = CardArmType.Sword;
+                            obj = CardArmType.ARM_GREEN;
                             break;
                         case 2:
-                            obj = CardArmType.Bow;
+                            obj = CardArmType.ARM_BLUE;
                             break;
                         case 3:
-                            obj = CardArmType.BookArm;
+                            obj = CardArmType.ARM_PURPLE;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(CardArmType), num);

@@ -38,7 +38,7 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 	private static void Write(System.Collections.Generic.KeyValuePair<int, XiLianExpInfo> keyvalue, ProtoBuf.ProtoWriter dest)
 	{
 		int key = keyvalue.Key;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(key, dest);
 		XiLianExpInfo value = keyvalue.Value;
 		if (value != null)
@@ -91,7 +91,7 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 		int iD = obj.ID;
 		if (iD != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(iD, dest);
 		}
 		string format = obj.Format;
@@ -103,7 +103,7 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 		int rate = obj.Rate;
 		if (rate != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(rate, dest);
 		}
 	}
@@ -182,7 +182,7 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 	private static void Write(System.Collections.Generic.KeyValuePair<int, YunLiangCar> keyvalue, ProtoBuf.ProtoWriter dest)
 	{
 		int key = keyvalue.Key;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(key, dest);
 		YunLiangCar value = keyvalue.Value;
 		if (value != null)
@@ -226,7 +226,7 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 	private static void Write(System.Collections.Generic.KeyValuePair<int, YunLiangRewardConfig> keyvalue, ProtoBuf.ProtoWriter dest)
 	{
 		int key = keyvalue.Key;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(key, dest);
 		YunLiangRewardConfig value = keyvalue.Value;
 		if (value != null)
@@ -273,7 +273,7 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 		int iD = obj.ID;
 		if (iD != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(iD, dest);
 		}
 		string name = obj.Name;
@@ -285,13 +285,13 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 		int medal = obj.Medal;
 		if (medal != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(medal, dest);
 		}
 		int cityLevel = obj.CityLevel;
 		if (cityLevel != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(cityLevel, dest);
 		}
 	}
@@ -367,7 +367,7 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 	private static void Write(System.Collections.Generic.KeyValuePair<int, BigBossBuffConfig> keyvalue, ProtoBuf.ProtoWriter dest)
 	{
 		int key = keyvalue.Key;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(key, dest);
 		BigBossBuffConfig value = keyvalue.Value;
 		if (value != null)
@@ -411,7 +411,7 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 	private static void Write(System.Collections.Generic.KeyValuePair<int, LiLianConfig> keyvalue, ProtoBuf.ProtoWriter dest)
 	{
 		int key = keyvalue.Key;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(key, dest);
 		LiLianConfig value = keyvalue.Value;
 		if (value != null)
@@ -455,7 +455,7 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 	private static void Write(System.Collections.Generic.KeyValuePair<int, OverServerRewardConfig> keyvalue, ProtoBuf.ProtoWriter dest)
 	{
 		int key = keyvalue.Key;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(key, dest);
 		OverServerRewardConfig value = keyvalue.Value;
 		if (value != null)
@@ -499,7 +499,7 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 	private static void Write(System.Collections.Generic.KeyValuePair<int, OverServerRankRewardConfig> keyvalue, ProtoBuf.ProtoWriter dest)
 	{
 		int key = keyvalue.Key;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(key, dest);
 		OverServerRankRewardConfig value = keyvalue.Value;
 		if (value != null)
@@ -546,7 +546,7 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 		int iD = obj.ID;
 		if (iD != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(iD, dest);
 		}
 		string name = obj.Name;
@@ -558,31 +558,31 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 		int levelCap = obj.LevelCap;
 		if (levelCap != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(levelCap, dest);
 		}
 		int effect = obj.Effect;
 		if (effect != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(effect, dest);
 		}
 		int effectGrowth = obj.EffectGrowth;
 		if (effectGrowth != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(effectGrowth, dest);
 		}
 		int pro = obj.Pro;
 		if (pro != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(pro, dest);
 		}
 		int proGrowth = obj.ProGrowth;
 		if (proGrowth != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(proGrowth, dest);
 		}
 		string descr = obj.Descr;
@@ -594,13 +594,13 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 		int zhengYing = obj.ZhengYing;
 		if (zhengYing != 0)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(zhengYing, dest);
 		}
 		int addType = obj.AddType;
 		if (addType != 0)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(addType, dest);
 		}
 	}
@@ -742,55 +742,55 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 		int iD = obj.ID;
 		if (iD != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(iD, dest);
 		}
 		int category = obj.Category;
 		if (category != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(category, dest);
 		}
 		int type = obj.Type;
 		if (type != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(type, dest);
 		}
 		int itemID = obj.ItemID;
 		if (itemID != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(itemID, dest);
 		}
 		int needUnionLevel = obj.NeedUnionLevel;
 		if (needUnionLevel != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(needUnionLevel, dest);
 		}
 		int needUnionScore = obj.NeedUnionScore;
 		if (needUnionScore != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(needUnionScore, dest);
 		}
 		int personalScore = obj.PersonalScore;
 		if (personalScore != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(personalScore, dest);
 		}
 		int personalMedal = obj.PersonalMedal;
 		if (personalMedal != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(personalMedal, dest);
 		}
 		int sort = obj.Sort;
 		if (sort != 0)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(sort, dest);
 		}
 		string descrip = obj.Descrip;
@@ -802,19 +802,19 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 		int autoUse = obj.AutoUse;
 		if (autoUse != 0)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(autoUse, dest);
 		}
 		int startTime = obj.StartTime;
 		if (startTime != 0)
 		{
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(startTime, dest);
 		}
 		int endTime = obj.EndTime;
 		if (endTime != 0)
 		{
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(endTime, dest);
 		}
 	}

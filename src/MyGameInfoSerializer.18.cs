@@ -1,4 +1,3 @@
-using gameserver;
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
@@ -87,24 +86,24 @@ public sealed partial class MyGameInfoSerializer : TypeModel
     return instance;
   }
 
-  private static void Write(ActivityTaskData.ZhenYingType value, ProtoWriter dest)
+  private static void Write(ZhenYingType value, ProtoWriter dest)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch (value)
     {
-      case ActivityTaskData.ZhenYingType.ZY_NULL:
+      case ZhenYingType.ZY_NULL:
         ProtoWriter.WriteInt32(0, dest);
         break;
-      case ActivityTaskData.ZhenYingType.ZY_CARD:
+      case ZhenYingType.ZY_CARD:
         ProtoWriter.WriteInt32(1, dest);
         break;
-      case ActivityTaskData.ZhenYingType.ZY_GOD:
+      case ZhenYingType.ZY_GOD:
         ProtoWriter.WriteInt32(2, dest);
         break;
-      case ActivityTaskData.ZhenYingType.ZY_AUXI:
+      case ZhenYingType.ZY_AUXI:
         ProtoWriter.WriteInt32(3, dest);
         break;
-      case ActivityTaskData.ZhenYingType.ZY_EFFECT:
+      case ZhenYingType.ZY_EFFECT:
         ProtoWriter.WriteInt32(4, dest);
         break;
       default:
@@ -113,39 +112,39 @@ public sealed partial class MyGameInfoSerializer : TypeModel
     }
   }
 
-  private static ActivityTaskData.ZhenYingType Read(ActivityTaskData.ZhenYingType value, ProtoReader source)
+  private static ZhenYingType Read(ZhenYingType value, ProtoReader source)
   {
     int num = source.ReadInt32();
     switch (num)
     {
       case 0:
-        return ActivityTaskData.ZhenYingType.ZY_NULL;
+        return ZhenYingType.ZY_NULL;
       case 1:
-        return ActivityTaskData.ZhenYingType.ZY_CARD;
+        return ZhenYingType.ZY_CARD;
       case 2:
-        return ActivityTaskData.ZhenYingType.ZY_GOD;
+        return ZhenYingType.ZY_GOD;
       case 3:
-        return ActivityTaskData.ZhenYingType.ZY_AUXI;
+        return ZhenYingType.ZY_AUXI;
       case 4:
-        return ActivityTaskData.ZhenYingType.ZY_EFFECT;
+        return ZhenYingType.ZY_EFFECT;
       default:
-        source.ThrowEnumException(typeof (ActivityTaskData.ZhenYingType), num);
-        return default (ActivityTaskData.ZhenYingType);
+        source.ThrowEnumException(typeof (ZhenYingType), num);
+        return default (ZhenYingType);
     }
   }
 
-  private static void Write(ActivityTaskData.CardArmType value, ProtoWriter dest)
+  private static void Write(CardArmType value, ProtoWriter dest)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch (value)
     {
-      case ActivityTaskData.CardArmType.ARM_GREEN:
+      case CardArmType.ARM_GREEN:
         ProtoWriter.WriteInt32(1, dest);
         break;
-      case ActivityTaskData.CardArmType.ARM_BLUE:
+      case CardArmType.ARM_BLUE:
         ProtoWriter.WriteInt32(2, dest);
         break;
-      case ActivityTaskData.CardArmType.ARM_PURPLE:
+      case CardArmType.ARM_PURPLE:
         ProtoWriter.WriteInt32(3, dest);
         break;
       default:
@@ -154,20 +153,20 @@ public sealed partial class MyGameInfoSerializer : TypeModel
     }
   }
 
-  private static ActivityTaskData.CardArmType Read(ActivityTaskData.CardArmType value, ProtoReader source)
+  private static CardArmType Read(CardArmType value, ProtoReader source)
   {
     int num = source.ReadInt32();
     switch (num)
     {
       case 1:
-        return ActivityTaskData.CardArmType.ARM_GREEN;
+        return CardArmType.ARM_GREEN;
       case 2:
-        return ActivityTaskData.CardArmType.ARM_BLUE;
+        return CardArmType.ARM_BLUE;
       case 3:
-        return ActivityTaskData.CardArmType.ARM_PURPLE;
+        return CardArmType.ARM_PURPLE;
       default:
-        source.ThrowEnumException(typeof (ActivityTaskData.CardArmType), num);
-        return default (ActivityTaskData.CardArmType);
+        source.ThrowEnumException(typeof (CardArmType), num);
+        return default (CardArmType);
     }
   }
 
@@ -454,10 +453,10 @@ public sealed partial class MyGameInfoSerializer : TypeModel
     return new KeyValuePair<int, YuanCardRange>(key, instance);
   }
 
-  private static void Write(UnionMgr.UnionMissionInfo instance, ProtoWriter dest)
+  private static void Write(UnionMissionInfo instance, ProtoWriter dest)
   {
-    if (instance.GetType() != typeof (UnionMgr.UnionMissionInfo))
-      TypeModel.ThrowUnexpectedSubtype(typeof (UnionMgr.UnionMissionInfo), instance.GetType());
+    if (instance.GetType() != typeof (UnionMissionInfo))
+      TypeModel.ThrowUnexpectedSubtype(typeof (UnionMissionInfo), instance.GetType());
     int id = instance.ID;
     if (id != 0)
     {
@@ -525,7 +524,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
     ProtoWriter.WriteInt32(scoreMax, dest);
   }
 
-  private static UnionMgr.UnionMissionInfo Read(UnionMgr.UnionMissionInfo instance, ProtoReader source)
+  private static UnionMissionInfo Read(UnionMissionInfo instance, ProtoReader source)
   {
     int field;
     while ((field = source.ReadFieldHeader()) > 0)
@@ -537,7 +536,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
         case 1:
           if (instance == null)
           {
-            ProtoReader.NoteObject(instance = new UnionMgr.UnionMissionInfo(), source);
+            ProtoReader.NoteObject(instance = new UnionMissionInfo(), source);
           }
           num = source.ReadInt32();
           instance.ID = num;
@@ -545,7 +544,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
         case 2:
           if (instance == null)
           {
-            ProtoReader.NoteObject(instance = new UnionMgr.UnionMissionInfo(), source);
+            ProtoReader.NoteObject(instance = new UnionMissionInfo(), source);
           }
           str1 = source.ReadString();
           if (str1 != null)
@@ -557,7 +556,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
         case 3:
           if (instance == null)
           {
-            ProtoReader.NoteObject(instance = new UnionMgr.UnionMissionInfo(), source);
+            ProtoReader.NoteObject(instance = new UnionMissionInfo(), source);
           }
           str1 = source.ReadString();
           if (str1 != null)
@@ -569,7 +568,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
         case 4:
           if (instance == null)
           {
-            ProtoReader.NoteObject(instance = new UnionMgr.UnionMissionInfo(), source);
+            ProtoReader.NoteObject(instance = new UnionMissionInfo(), source);
           }
           num = source.ReadInt32();
           instance.UnlockLevel = num;
@@ -577,7 +576,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
         case 5:
           if (instance == null)
           {
-            ProtoReader.NoteObject(instance = new UnionMgr.UnionMissionInfo(), source);
+            ProtoReader.NoteObject(instance = new UnionMissionInfo(), source);
           }
           num = source.ReadInt32();
           instance.BuffID = num;
@@ -585,7 +584,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
         case 6:
           if (instance == null)
           {
-            ProtoReader.NoteObject(instance = new UnionMgr.UnionMissionInfo(), source);
+            ProtoReader.NoteObject(instance = new UnionMissionInfo(), source);
           }
           num = source.ReadInt32();
           instance.ActionPoint = num;
@@ -593,7 +592,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
         case 7:
           if (instance == null)
           {
-            ProtoReader.NoteObject(instance = new UnionMgr.UnionMissionInfo(), source);
+            ProtoReader.NoteObject(instance = new UnionMissionInfo(), source);
           }
           num = source.ReadInt32();
           instance.PointGet = num;
@@ -601,7 +600,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
         case 8:
           if (instance == null)
           {
-            ProtoReader.NoteObject(instance = new UnionMgr.UnionMissionInfo(), source);
+            ProtoReader.NoteObject(instance = new UnionMissionInfo(), source);
           }
           num = source.ReadInt32();
           instance.GoldMin = num;
@@ -609,7 +608,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
         case 9:
           if (instance == null)
           {
-            ProtoReader.NoteObject(instance = new UnionMgr.UnionMissionInfo(), source);
+            ProtoReader.NoteObject(instance = new UnionMissionInfo(), source);
           }
           num = source.ReadInt32();
           instance.GoldMax = num;
@@ -617,7 +616,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
         case 10:
           if (instance == null)
           {
-            ProtoReader.NoteObject(instance = new UnionMgr.UnionMissionInfo(), source);
+            ProtoReader.NoteObject(instance = new UnionMissionInfo(), source);
           }
           num = source.ReadInt32();
           instance.ScoreMin = num;
@@ -625,7 +624,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
         case 11:
           if (instance == null)
           {
-            ProtoReader.NoteObject(instance = new UnionMgr.UnionMissionInfo(), source);
+            ProtoReader.NoteObject(instance = new UnionMissionInfo(), source);
           }
           num = source.ReadInt32();
           instance.ScoreMax = num;
@@ -633,7 +632,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
         default:
           if (instance == null)
           {
-            ProtoReader.NoteObject(instance = new UnionMgr.UnionMissionInfo(), source);
+            ProtoReader.NoteObject(instance = new UnionMissionInfo(), source);
           }
           source.SkipField();
           continue;
@@ -641,15 +640,15 @@ public sealed partial class MyGameInfoSerializer : TypeModel
     }
     if (instance == null)
     {
-      ProtoReader.NoteObject(instance = new UnionMgr.UnionMissionInfo(), source);
+      ProtoReader.NoteObject(instance = new UnionMissionInfo(), source);
     }
     return instance;
   }
 
-  private static void Write(UnionMgr.UnionBuffInfo instance, ProtoWriter dest)
+  private static void Write(UnionBuffInfo instance, ProtoWriter dest)
   {
-    if (instance.GetType() != typeof (UnionMgr.UnionBuffInfo))
-      TypeModel.ThrowUnexpectedSubtype(typeof (UnionMgr.UnionBuffInfo), instance.GetType());
+    if (instance.GetType() != typeof (UnionBuffInfo))
+      TypeModel.ThrowUnexpectedSubtype(typeof (UnionBuffInfo), instance.GetType());
     int id = instance.ID;
     if (id != 0)
     {
@@ -663,7 +662,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
     ProtoWriter.WriteInt32(amount, dest);
   }
 
-  private static UnionMgr.UnionBuffInfo Read(UnionMgr.UnionBuffInfo instance, ProtoReader source)
+  private static UnionBuffInfo Read(UnionBuffInfo instance, ProtoReader source)
   {
     int field;
     while ((field = source.ReadFieldHeader()) > 0)
@@ -674,7 +673,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
         case 1:
           if (instance == null)
           {
-            ProtoReader.NoteObject(instance = new UnionMgr.UnionBuffInfo(), source);
+            ProtoReader.NoteObject(instance = new UnionBuffInfo(), source);
           }
           num = source.ReadInt32();
           instance.ID = num;
@@ -682,7 +681,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
         case 2:
           if (instance == null)
           {
-            ProtoReader.NoteObject(instance = new UnionMgr.UnionBuffInfo(), source);
+            ProtoReader.NoteObject(instance = new UnionBuffInfo(), source);
           }
           num = source.ReadInt32();
           instance.Amount = num;
@@ -690,7 +689,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
         default:
           if (instance == null)
           {
-            ProtoReader.NoteObject(instance = new UnionMgr.UnionBuffInfo(), source);
+            ProtoReader.NoteObject(instance = new UnionBuffInfo(), source);
           }
           source.SkipField();
           continue;
@@ -698,15 +697,15 @@ public sealed partial class MyGameInfoSerializer : TypeModel
     }
     if (instance == null)
     {
-      ProtoReader.NoteObject(instance = new UnionMgr.UnionBuffInfo(), source);
+      ProtoReader.NoteObject(instance = new UnionBuffInfo(), source);
     }
     return instance;
   }
 
-  private static void Write(UnionMgr.UnionPositionInfo instance, ProtoWriter dest)
+  private static void Write(UnionPositionInfo instance, ProtoWriter dest)
   {
-    if (instance.GetType() != typeof (UnionMgr.UnionPositionInfo))
-      TypeModel.ThrowUnexpectedSubtype(typeof (UnionMgr.UnionPositionInfo), instance.GetType());
+    if (instance.GetType() != typeof (UnionPositionInfo))
+      TypeModel.ThrowUnexpectedSubtype(typeof (UnionPositionInfo), instance.GetType());
     string name = instance.Name;
     if (name != null)
     {
@@ -748,7 +747,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
     ProtoWriter.WriteSingle(effect2, dest);
   }
 
-  private static UnionMgr.UnionPositionInfo Read(UnionMgr.UnionPositionInfo instance, ProtoReader source)
+  private static UnionPositionInfo Read(UnionPositionInfo instance, ProtoReader source)
   {
     int field;
     while ((field = source.ReadFieldHeader()) > 0)
@@ -759,7 +758,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
         case 1:
           if (instance == null)
           {
-            ProtoReader.NoteObject(instance = new UnionMgr.UnionPositionInfo(), source);
+            ProtoReader.NoteObject(instance = new UnionPositionInfo(), source);
           }
           str = source.ReadString();
           if (str != null)
@@ -771,7 +770,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
         case 2:
           if (instance == null)
           {
-            ProtoReader.NoteObject(instance = new UnionMgr.UnionPositionInfo(), source);
+            ProtoReader.NoteObject(instance = new UnionPositionInfo(), source);
           }
           Dictionary<int, int> permission = instance.Permission;
           Dictionary<int, int> existingPermission = permission;
@@ -795,7 +794,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
         case 3:
           if (instance == null)
           {
-            ProtoReader.NoteObject(instance = new UnionMgr.UnionPositionInfo(), source);
+            ProtoReader.NoteObject(instance = new UnionPositionInfo(), source);
           }
           Dictionary<int, int> unlockConfig = instance.UnlockConfig;
           Dictionary<int, int> existingUnlockConfig = unlockConfig;
@@ -819,7 +818,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
         case 4:
           if (instance == null)
           {
-            ProtoReader.NoteObject(instance = new UnionMgr.UnionPositionInfo(), source);
+            ProtoReader.NoteObject(instance = new UnionPositionInfo(), source);
           }
           str = source.ReadString();
           if (str != null)
@@ -831,7 +830,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
         case 5:
           if (instance == null)
           {
-            ProtoReader.NoteObject(instance = new UnionMgr.UnionPositionInfo(), source);
+            ProtoReader.NoteObject(instance = new UnionPositionInfo(), source);
           }
           float single = source.ReadSingle();
           instance.Effect2 = single;
@@ -839,7 +838,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
         default:
           if (instance == null)
           {
-            ProtoReader.NoteObject(instance = new UnionMgr.UnionPositionInfo(), source);
+            ProtoReader.NoteObject(instance = new UnionPositionInfo(), source);
           }
           source.SkipField();
           continue;
@@ -847,7 +846,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
     }
     if (instance == null)
     {
-      ProtoReader.NoteObject(instance = new UnionMgr.UnionPositionInfo(), source);
+      ProtoReader.NoteObject(instance = new UnionPositionInfo(), source);
     }
     return instance;
   }

@@ -145,7 +145,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 	private static void Write(global::System.Collections.Generic.KeyValuePair<int, MinorAttrInfo> kv, ProtoWriter dest)
 	{
 		int key = kv.Key;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(key, dest);
 		MinorAttrInfo value = kv.Value;
 		if (value != null)
@@ -198,13 +198,13 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 		int wuGuiBanYun = obj.WuGuiBanYun;
 		if (wuGuiBanYun != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(wuGuiBanYun, dest);
 		}
 		int yuanBaoComplete = obj.YuanBaoComplete;
 		if (yuanBaoComplete != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(yuanBaoComplete, dest);
 		}
 		Dictionary<int, YunLiangCar> car = obj.Car;
@@ -234,19 +234,19 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 		int huodongStartTime = obj.HuodongStartTime;
 		if (huodongStartTime != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(huodongStartTime, dest);
 		}
 		int huodongEndTime = obj.HuodongEndTime;
 		if (huodongEndTime != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(huodongEndTime, dest);
 		}
 		int huodongAddPecent = obj.HuodongAddPecent;
 		if (huodongAddPecent != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(huodongAddPecent, dest);
 		}
 		Dictionary<int, Dictionary<int, int>> stageReward = obj.StageReward;
@@ -264,19 +264,19 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 		int coolingTime = obj.CoolingTime;
 		if (coolingTime != 0)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(coolingTime, dest);
 		}
 		int clearCoolingYuanBao = obj.ClearCoolingYuanBao;
 		if (clearCoolingYuanBao != 0)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(clearCoolingYuanBao, dest);
 		}
 		int qdYuanBao = obj.QdYuanBao;
 		if (qdYuanBao != 0)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(qdYuanBao, dest);
 		}
 	}
@@ -512,7 +512,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 	private static void Write(global::System.Collections.Generic.KeyValuePair<int, WarCityInfo> kv, ProtoWriter dest)
 	{
 		int key = kv.Key;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(key, dest);
 		WarCityInfo value = kv.Value;
 		if (value != null)
@@ -565,19 +565,19 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 		int startTime = obj.StartTime;
 		if (startTime != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(startTime, dest);
 		}
 		int duration = obj.Duration;
 		if (duration != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(duration, dest);
 		}
 		int preTime = obj.PreTime;
 		if (preTime != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(preTime, dest);
 		}
 		Dictionary<int, BigBossBuffConfig> buffs = obj.Buffs;
@@ -595,13 +595,13 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 		int cost = obj.Cost;
 		if (cost != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(cost, dest);
 		}
 		int startTime2 = obj.StartTime2;
 		if (startTime2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(startTime2, dest);
 		}
 	}
@@ -732,7 +732,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 	private static void Write(global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.Dictionary<int, LiLianConfig>> kv, ProtoWriter dest)
 	{
 		int key = kv.Key;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(key, dest);
 		global::System.Collections.Generic.Dictionary<int, LiLianConfig> value = kv.Value;
 		if (value != null)

@@ -128,37 +128,37 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 		int startDate = obj.StartDate;
 		if (startDate != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(startDate, writer);
 		}
 		int endDate = obj.EndDate;
 		if (endDate != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(endDate, writer);
 		}
 		int startTime1 = obj.StartTime1;
 		if (startTime1 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(startTime1, writer);
 		}
 		int endTime1 = obj.EndTime1;
 		if (endTime1 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(endTime1, writer);
 		}
 		int startTime2 = obj.StartTime2;
 		if (startTime2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(startTime2, writer);
 		}
 		int endTime2 = obj.EndTime2;
 		if (endTime2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(endTime2, writer);
 		}
 	}
@@ -319,7 +319,7 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(KeyValuePair<int, EquipSkillInfo> pair, ProtoWriter writer)
 	{
 		int key = pair.Key;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(key, writer);
 		EquipSkillInfo value = pair.Value;
 		if (value != null)
@@ -369,25 +369,25 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 		int cardMz = obj.CARD_MZ;
 		if (cardMz != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(cardMz, writer);
 		}
 		int cardBj = obj.CARD_BJ;
 		if (cardBj != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(cardBj, writer);
 		}
 		int cardDs = obj.CARD_DS;
 		if (cardDs != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(cardDs, writer);
 		}
 		int cardRx = obj.CARD_RX;
 		if (cardRx != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(cardRx, writer);
 		}
 		float attrBj = obj.ATTR_BJ;
@@ -486,7 +486,7 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(KeyValuePair<int, UnionItemInfo> pair, ProtoWriter writer)
 	{
 		int key = pair.Key;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(key, writer);
 		UnionItemInfo value = pair.Value;
 		if (value != null)
@@ -532,7 +532,7 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(KeyValuePair<int, StageBossInfo> pair, ProtoWriter writer)
 	{
 		int key = pair.Key;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(key, writer);
 		StageBossInfo value = pair.Value;
 		if (value != null)
@@ -578,7 +578,7 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(KeyValuePair<int, GeneralFavorConfig> pair, ProtoWriter writer)
 	{
 		int key = pair.Key;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(key, writer);
 		GeneralFavorConfig value = pair.Value;
 		if (value != null)
@@ -624,7 +624,7 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(KeyValuePair<int, FavorGiftInfo> pair, ProtoWriter writer)
 	{
 		int key = pair.Key;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(key, writer);
 		FavorGiftInfo value = pair.Value;
 		if (value != null)
@@ -670,7 +670,7 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(KeyValuePair<int, VisualBossText> pair, ProtoWriter writer)
 	{
 		int key = pair.Key;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(key, writer);
 		VisualBossText value = pair.Value;
 		if (value != null)
@@ -720,19 +720,19 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 		int startTime = obj.StartTime;
 		if (startTime != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(startTime, writer);
 		}
 		int duration = obj.Duration;
 		if (duration != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(duration, writer);
 		}
 		int preTime = obj.PreTime;
 		if (preTime != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(preTime, writer);
 		}
 		if (obj.Buffs != null)
@@ -748,13 +748,13 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 		int cost = obj.Cost;
 		if (cost != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(cost, writer);
 		}
 		int startTime2 = obj.StartTime2;
 		if (startTime2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(startTime2, writer);
 		}
 	}

@@ -6,5 +6,4 @@ using ProtoBuf.Serializers;
 
 public sealed partial class MyGameInfoSerializer : TypeModel
 {
-  private static readonly Dictionary<Type, int> knownTypes;
 }

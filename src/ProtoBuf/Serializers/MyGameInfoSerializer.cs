@@ -1,8 +1,6 @@
-namespace ProtoBuf.Serializers
-{
     public sealed partial class MyGameInfoSerializer : global::ProtoBuf.Meta.TypeModel
     {
-        static GameInfo.ToastBuffItem Read(GameInfo.ToastBuffItem obj, global::ProtoBuf.ProtoReader source)
+        static ToastBuffItem Read(ToastBuffItem obj, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -12,8 +10,8 @@ namespace ProtoBuf.Serializers
                 case 1:
                     if ((object)obj == null)
                     {
-                        GameInfo.ToastBuffItem pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.ToastBuffItem()), source);
+                        ToastBuffItem pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new ToastBuffItem()), source);
 
                         obj = pObj;
                     }
@@ -23,8 +21,8 @@ namespace ProtoBuf.Serializers
                 case 2:
                     if ((object)obj == null)
                     {
-                        GameInfo.ToastBuffItem pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.ToastBuffItem()), source);
+                        ToastBuffItem pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new ToastBuffItem()), source);
 
                         obj = pObj;
                     }
@@ -38,8 +36,8 @@ namespace ProtoBuf.Serializers
                 case 3:
                     if ((object)obj == null)
                     {
-                        GameInfo.ToastBuffItem pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.ToastBuffItem()), source);
+                        ToastBuffItem pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new ToastBuffItem()), source);
 
                         obj = pObj;
                     }
@@ -49,8 +47,8 @@ namespace ProtoBuf.Serializers
                 case 4:
                     if ((object)obj == null)
                     {
-                        GameInfo.ToastBuffItem pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.ToastBuffItem()), source);
+                        ToastBuffItem pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new ToastBuffItem()), source);
 
                         obj = pObj;
                     }
@@ -60,8 +58,8 @@ namespace ProtoBuf.Serializers
                 case 5:
                     if ((object)obj == null)
                     {
-                        GameInfo.ToastBuffItem pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.ToastBuffItem()), source);
+                        ToastBuffItem pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new ToastBuffItem()), source);
 
                         obj = pObj;
                     }
@@ -71,8 +69,8 @@ namespace ProtoBuf.Serializers
                 case 6:
                     if ((object)obj == null)
                     {
-                        GameInfo.ToastBuffItem pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.ToastBuffItem()), source);
+                        ToastBuffItem pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new ToastBuffItem()), source);
 
                         obj = pObj;
                     }
@@ -82,8 +80,8 @@ namespace ProtoBuf.Serializers
                 default:
                     if ((object)obj == null)
                     {
-                        GameInfo.ToastBuffItem pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.ToastBuffItem()), source);
+                        ToastBuffItem pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new ToastBuffItem()), source);
 
                         obj = pObj;
                     }
@@ -95,18 +93,18 @@ namespace ProtoBuf.Serializers
 
             if ((object)obj == null)
             {
-                GameInfo.ToastBuffItem pObj;
-                global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.ToastBuffItem()), source);
+                ToastBuffItem pObj;
+                global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new ToastBuffItem()), source);
 
                 return pObj;
             }
             return obj;
         }
 
-        static void Write(GameInfo.cTask obj, global::ProtoBuf.ProtoWriter dest)
+        static void Write(cTask obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if (object.ReferenceEquals(((object)obj).GetType(), typeof(GameInfo.cTask)) == false)
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameInfo.cTask), ((object)obj).GetType());
+            if (object.ReferenceEquals(((object)obj).GetType(), typeof(cTask)) == false)
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(cTask), ((object)obj).GetType());
 
 
 
@@ -180,7 +178,7 @@ namespace ProtoBuf.Serializers
             }
         }
 
-        static GameInfo.cTask Read(GameInfo.cTask obj, global::ProtoBuf.ProtoReader source)
+        static cTask Read(cTask obj, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -190,8 +188,8 @@ namespace ProtoBuf.Serializers
                 case 1:
                     if ((object)obj == null)
                     {
-                        GameInfo.cTask pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.cTask()), source);
+                        cTask pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new cTask()), source);
 
                         obj = pObj;
                     }
@@ -205,8 +203,8 @@ namespace ProtoBuf.Serializers
                 case 2:
                     if ((object)obj == null)
                     {
-                        GameInfo.cTask pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.cTask()), source);
+                        cTask pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new cTask()), source);
 
                         obj = pObj;
                     }
@@ -216,8 +214,8 @@ namespace ProtoBuf.Serializers
                 case 3:
                     if ((object)obj == null)
                     {
-                        GameInfo.cTask pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.cTask()), source);
+                        cTask pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new cTask()), source);
 
                         obj = pObj;
                     }
@@ -227,8 +225,8 @@ namespace ProtoBuf.Serializers
                 case 4:
                     if ((object)obj == null)
                     {
-                        GameInfo.cTask pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.cTask()), source);
+                        cTask pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new cTask()), source);
 
                         obj = pObj;
                     }
@@ -242,8 +240,8 @@ namespace ProtoBuf.Serializers
                 case 5:
                     if ((object)obj == null)
                     {
-                        GameInfo.cTask pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.cTask()), source);
+                        cTask pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new cTask()), source);
 
                         obj = pObj;
                     }
@@ -253,8 +251,8 @@ namespace ProtoBuf.Serializers
                 case 6:
                     if ((object)obj == null)
                     {
-                        GameInfo.cTask pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.cTask()), source);
+                        cTask pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new cTask()), source);
 
                         obj = pObj;
                     }
@@ -264,8 +262,8 @@ namespace ProtoBuf.Serializers
                 case 7:
                     if ((object)obj == null)
                     {
-                        GameInfo.cTask pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.cTask()), source);
+                        cTask pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new cTask()), source);
 
                         obj = pObj;
                     }
@@ -275,8 +273,8 @@ namespace ProtoBuf.Serializers
                 default:
                     if ((object)obj == null)
                     {
-                        GameInfo.cTask pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.cTask()), source);
+                        cTask pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new cTask()), source);
 
                         obj = pObj;
                     }
@@ -288,18 +286,18 @@ namespace ProtoBuf.Serializers
 
             if ((object)obj == null)
             {
-                GameInfo.cTask pObj;
-                global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.cTask()), source);
+                cTask pObj;
+                global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new cTask()), source);
 
                 return pObj;
             }
             return obj;
         }
 
-        static void Write(GameInfo.LineupEffectInfo obj, global::ProtoBuf.ProtoWriter dest)
+        static void Write(LineupEffectInfo obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if (object.ReferenceEquals(((object)obj).GetType(), typeof(GameInfo.LineupEffectInfo)) == false)
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameInfo.LineupEffectInfo), ((object)obj).GetType());
+            if (object.ReferenceEquals(((object)obj).GetType(), typeof(LineupEffectInfo)) == false)
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LineupEffectInfo), ((object)obj).GetType());
 
 
 
@@ -314,23 +312,23 @@ namespace ProtoBuf.Serializers
             }
 
 
-            GameInfo.LineupEffectType pEnum1 = obj.Type;
-            if (pEnum1 != default(GameInfo.LineupEffectType))
+            LineupEffectType pEnum1 = obj.Type;
+            if (pEnum1 != default(LineupEffectType))
             {
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     switch (pEnum1)
                     {
-                    case GameInfo.LineupEffectType.EFFECT_PROPERTY_CHANGE:
+                    case LineupEffectType.LINEUP_EFFECT_JINGLING:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case GameInfo.LineupEffectType.EFFECT_GENIU_ADDITION:
+                    case LineupEffectType.LINEUP_EFFECT_WENJIAN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case GameInfo.LineupEffectType.EFFECT_GENIU_SPECIAL_ADDITION:
+                    case LineupEffectType.LINEUP_EFFECT_XUANJING:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case GameInfo.LineupEffectType.EFFECT_GENIU_INTENSIFY:
+                    case LineupEffectType.LINEUP_EFFECT_DESTROY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
                     default:
@@ -341,23 +339,23 @@ namespace ProtoBuf.Serializers
             }
 
 
-            GameInfo.SiteTyep pEnum2 = obj.Site;
-            if (pEnum2 != GameInfo.SiteTyep.SITE_FRONT)
+            SiteTyep pEnum2 = obj.Site;
+            if (pEnum2 != SiteTyep.SITE_NULL)
             {
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                     switch (pEnum2)
                     {
-                    case GameInfo.SiteTyep.SITE_FRONT:
+                    case SiteTyep.SITE_NULL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                         break;
-                    case GameInfo.SiteTyep.SITE_UPPER_BERTH:
+                    case SiteTyep.SITE_LEVEL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case GameInfo.SiteTyep.SITE_LOWER_BERTH:
+                    case SiteTyep.SITE_DIAMOND:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case GameInfo.SiteTyep.SITE_REAR:
+                    case SiteTyep.SITE_GOLD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
                     default:
@@ -388,14 +386,14 @@ namespace ProtoBuf.Serializers
             }
 
 
-            GameInfo.TargetTyep pEnum3 = obj.Target;
-            if (pEnum3 != GameInfo.TargetTyep.TARGET_PLAYER)
+            TargetTyep pEnum3 = obj.Target;
+            if (pEnum3 != TargetTyep.TARGET_NULL)
             {
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                     switch (pEnum3)
                     {
-                    case GameInfo.TargetTyep.TARGET_PLAYER:
+                    case TargetTyep.TARGET_NULL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                         break;
                     default:
@@ -456,11 +454,11 @@ namespace ProtoBuf.Serializers
             }
         }
 
-        static GameInfo.LineupEffectInfo Read(GameInfo.LineupEffectInfo obj, global::ProtoBuf.ProtoReader source)
+        static LineupEffectInfo Read(LineupEffectInfo obj, global::ProtoBuf.ProtoReader source)
         {
-            GameInfo.LineupEffectType val1 = default(GameInfo.LineupEffectType);
-            GameInfo.SiteTyep val2 = default(GameInfo.SiteTyep);
-            GameInfo.TargetTyep val3 = default(GameInfo.TargetTyep);
+            LineupEffectType val1 = default(LineupEffectType);
+            SiteTyep val2 = default(SiteTyep);
+            TargetTyep val3 = default(TargetTyep);
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
             {
@@ -469,8 +467,8 @@ namespace ProtoBuf.Serializers
                 case 1:
                     if ((object)obj == null)
                     {
-                        GameInfo.LineupEffectInfo pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.LineupEffectInfo()), source);
+                        LineupEffectInfo pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new LineupEffectInfo()), source);
 
                         obj = pObj;
                     }
@@ -480,29 +478,29 @@ namespace ProtoBuf.Serializers
                 case 2:
                     if ((object)obj == null)
                     {
-                        GameInfo.LineupEffectInfo pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.LineupEffectInfo()), source);
+                        LineupEffectInfo pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new LineupEffectInfo()), source);
 
                         obj = pObj;
                     }
                     int num3 = source.ReadInt32();
-                    GameInfo.LineupEffectType pEnum1 = GameInfo.LineupEffectType.EFFECT_PROPERTY_CHANGE;
+                    LineupEffectType pEnum1 = LineupEffectType.LINEUP_EFFECT_JINGLING;
                     switch (num3)
                     {
                     case 1:
-                        pEnum1 = GameInfo.LineupEffectType.EFFECT_PROPERTY_CHANGE;
+                        pEnum1 = LineupEffectType.LINEUP_EFFECT_JINGLING;
                         break;
                     case 2:
-                        pEnum1 = GameInfo.LineupEffectType.EFFECT_GENIU_ADDITION;
+                        pEnum1 = LineupEffectType.LINEUP_EFFECT_WENJIAN;
                         break;
                     case 3:
-                        pEnum1 = GameInfo.LineupEffectType.EFFECT_GENIU_SPECIAL_ADDITION;
+                        pEnum1 = LineupEffectType.LINEUP_EFFECT_XUANJING;
                         break;
                     case 4:
-                        pEnum1 = GameInfo.LineupEffectType.EFFECT_GENIU_INTENSIFY;
+                        pEnum1 = LineupEffectType.LINEUP_EFFECT_DESTROY;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(GameInfo.LineupEffectType), num3);
+                        source.ThrowEnumException(typeof(LineupEffectType), num3);
                         break;
                     }
 
@@ -512,29 +510,29 @@ namespace ProtoBuf.Serializers
                 case 3:
                     if ((object)obj == null)
                     {
-                        GameInfo.LineupEffectInfo pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.LineupEffectInfo()), source);
+                        LineupEffectInfo pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new LineupEffectInfo()), source);
 
                         obj = pObj;
                     }
                     int num4 = source.ReadInt32();
-                    GameInfo.SiteTyep pEnum2 = GameInfo.SiteTyep.SITE_FRONT;
+                    SiteTyep pEnum2 = SiteTyep.SITE_NULL;
                     switch (num4)
                     {
                     case 0:
-                        pEnum2 = GameInfo.SiteTyep.SITE_FRONT;
+                        pEnum2 = SiteTyep.SITE_NULL;
                         break;
                     case 1:
-                        pEnum2 = GameInfo.SiteTyep.SITE_UPPER_BERTH;
+                        pEnum2 = SiteTyep.SITE_LEVEL;
                         break;
                     case 2:
-                        pEnum2 = GameInfo.SiteTyep.SITE_LOWER_BERTH;
+                        pEnum2 = SiteTyep.SITE_DIAMOND;
                         break;
                     case 3:
-                        pEnum2 = GameInfo.SiteTyep.SITE_REAR;
+                        pEnum2 = SiteTyep.SITE_GOLD;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(GameInfo.SiteTyep), num4);
+                        source.ThrowEnumException(typeof(SiteTyep), num4);
                         break;
                     }
 
@@ -544,8 +542,8 @@ namespace ProtoBuf.Serializers
                 case 4:
                     if ((object)obj == null)
                     {
-                        GameInfo.LineupEffectInfo pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.LineupEffectInfo()), source);
+                        LineupEffectInfo pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new LineupEffectInfo()), source);
 
                         obj = pObj;
                     }
@@ -555,8 +553,8 @@ namespace ProtoBuf.Serializers
                 case 5:
                     if ((object)obj == null)
                     {
-                        GameInfo.LineupEffectInfo pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.LineupEffectInfo()), source);
+                        LineupEffectInfo pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new LineupEffectInfo()), source);
 
                         obj = pObj;
                     }
@@ -570,8 +568,8 @@ namespace ProtoBuf.Serializers
                 case 6:
                     if ((object)obj == null)
                     {
-                        GameInfo.LineupEffectInfo pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.LineupEffectInfo()), source);
+                        LineupEffectInfo pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new LineupEffectInfo()), source);
 
                         obj = pObj;
                     }
@@ -579,10 +577,10 @@ namespace ProtoBuf.Serializers
                     switch (num7)
                     {
                     case 0:
-                        val3 = GameInfo.TargetTyep.TARGET_PLAYER;
+                        val3 = TargetTyep.TARGET_NULL;
                         break;
                     default:
-                        source.ThrowEnumException(typeof(GameInfo.TargetTyep), num7);
+                        source.ThrowEnumException(typeof(TargetTyep), num7);
                         break;
                     }
 
@@ -591,8 +589,8 @@ namespace ProtoBuf.Serializers
                 case 7:
                     if ((object)obj == null)
                     {
-                        GameInfo.LineupEffectInfo pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.LineupEffectInfo()), source);
+                        LineupEffectInfo pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new LineupEffectInfo()), source);
 
                         obj = pObj;
                     }
@@ -602,8 +600,8 @@ namespace ProtoBuf.Serializers
                 case 8:
                     if ((object)obj == null)
                     {
-                        GameInfo.LineupEffectInfo pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.LineupEffectInfo()), source);
+                        LineupEffectInfo pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new LineupEffectInfo()), source);
 
                         obj = pObj;
                     }
@@ -613,8 +611,8 @@ namespace ProtoBuf.Serializers
                 case 9:
                     if ((object)obj == null)
                     {
-                        GameInfo.LineupEffectInfo pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.LineupEffectInfo()), source);
+                        LineupEffectInfo pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new LineupEffectInfo()), source);
 
                         obj = pObj;
                     }
@@ -624,8 +622,8 @@ namespace ProtoBuf.Serializers
                 case 10:
                     if ((object)obj == null)
                     {
-                        GameInfo.LineupEffectInfo pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.LineupEffectInfo()), source);
+                        LineupEffectInfo pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new LineupEffectInfo()), source);
 
                         obj = pObj;
                     }
@@ -639,8 +637,8 @@ namespace ProtoBuf.Serializers
                 case 11:
                     if ((object)obj == null)
                     {
-                        GameInfo.LineupEffectInfo pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.LineupEffectInfo()), source);
+                        LineupEffectInfo pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new LineupEffectInfo()), source);
 
                         obj = pObj;
                     }
@@ -654,8 +652,8 @@ namespace ProtoBuf.Serializers
                 default:
                     if ((object)obj == null)
                     {
-                        GameInfo.LineupEffectInfo pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.LineupEffectInfo()), source);
+                        LineupEffectInfo pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new LineupEffectInfo()), source);
 
                         obj = pObj;
                     }
@@ -667,8 +665,8 @@ namespace ProtoBuf.Serializers
 
             if ((object)obj == null)
             {
-                GameInfo.LineupEffectInfo pObj;
-                global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.LineupEffectInfo()), source);
+                LineupEffectInfo pObj;
+                global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new LineupEffectInfo()), source);
 
                 return pObj;
             }
@@ -677,7 +675,7 @@ namespace ProtoBuf.Serializers
 
         // key == 1
         // value == 2
-        static void Write(global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.Dictionary<int, GameInfo.OneStageInfo>> obj, global::ProtoBuf.ProtoWriter dest)
+        static void Write(global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.Dictionary<int, OneStageInfo>> obj, global::ProtoBuf.ProtoWriter dest)
         {
             int pInt32 = obj.Key;
             {
@@ -691,7 +689,7 @@ namespace ProtoBuf.Serializers
             {
                 pDict = obj.Value;
                 using (var items =
-                      ((global::System.Collections.Generic.IDictionary<int, GameInfo.OneStageInfo>)pDict).GetEnumerator())
+                      ((global::System.Collections.Generic.IDictionary<int, OneStageInfo>)pDict).GetEnumerator())
                 {
                     while (items.MoveNext())
                     {
@@ -710,7 +708,7 @@ namespace ProtoBuf.Serializers
 
         // key == 1
         // value == 2
-        static global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.Dictionary<int, GameInfo.OneStageInfo>> Read(global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.Dictionary<int, GameInfo.OneStageInfo>> obj, global::ProtoBuf.ProtoReader source)
+        static global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.Dictionary<int, OneStageInfo>> Read(global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.Dictionary<int, OneStageInfo>> obj, global::ProtoBuf.ProtoReader source)
         {
             int key1 = obj.Key;
             var pDict1 = obj.Value;
@@ -728,18 +726,18 @@ namespace ProtoBuf.Serializers
                     var pDict2 = pDict1;
                     if ((object)pDict1 == null)
                     {
-                        pDict1 = new global::System.Collections.Generic.Dictionary<int, GameInfo.OneStageInfo>();
+                        pDict1 = new global::System.Collections.Generic.Dictionary<int, OneStageInfo>();
                     }
 
                     int num3 = source.FieldNumber;
 
                     do
                     {
-                        var pItem = default(global::System.Collections.Generic.KeyValuePair<int, GameInfo.OneStageInfo>);
+                        var pItem = default(global::System.Collections.Generic.KeyValuePair<int, OneStageInfo>);
                         var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         pItem = Read(pItem, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                        ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, GameInfo.OneStageInfo>>)pDict1).Add(pItem);
+                        ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, OneStageInfo>>)pDict1).Add(pItem);
                     } while (source.TryReadFieldHeader(num3));
 
                     var local = object.ReferenceEquals((object)pDict2, (object)pDict1) ? null : pDict1;
@@ -756,14 +754,14 @@ namespace ProtoBuf.Serializers
             }
 
 
-            obj = new global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.Dictionary<int, GameInfo.OneStageInfo>>(key1, pDict1);
+            obj = new global::System.Collections.Generic.KeyValuePair<int, global::System.Collections.Generic.Dictionary<int, OneStageInfo>>(key1, pDict1);
             return obj;
         }
 
-        static void Write(GameInfo.StreakBuffItem obj, global::ProtoBuf.ProtoWriter dest)
+        static void Write(StreakBuffItem obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if (object.ReferenceEquals(((object)obj).GetType(), typeof(GameInfo.StreakBuffItem)) == false)
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameInfo.StreakBuffItem), ((object)obj).GetType());
+            if (object.ReferenceEquals(((object)obj).GetType(), typeof(StreakBuffItem)) == false)
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(StreakBuffItem), ((object)obj).GetType());
 
 
 
@@ -808,7 +806,7 @@ namespace ProtoBuf.Serializers
             }
         }
 
-        static GameInfo.StreakBuffItem Read(GameInfo.StreakBuffItem obj, global::ProtoBuf.ProtoReader source)
+        static StreakBuffItem Read(StreakBuffItem obj, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -818,8 +816,8 @@ namespace ProtoBuf.Serializers
                 case 1:
                     if ((object)obj == null)
                     {
-                        GameInfo.StreakBuffItem pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.StreakBuffItem()), source);
+                        StreakBuffItem pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new StreakBuffItem()), source);
 
                         obj = pObj;
                     }
@@ -829,8 +827,8 @@ namespace ProtoBuf.Serializers
                 case 2:
                     if ((object)obj == null)
                     {
-                        GameInfo.StreakBuffItem pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.StreakBuffItem()), source);
+                        StreakBuffItem pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new StreakBuffItem()), source);
 
                         obj = pObj;
                     }
@@ -843,8 +841,8 @@ namespace ProtoBuf.Serializers
                 case 3:
                     if ((object)obj == null)
                     {
-                        GameInfo.StreakBuffItem pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.StreakBuffItem()), source);
+                        StreakBuffItem pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new StreakBuffItem()), source);
 
                         obj = pObj;
                     }
@@ -854,8 +852,8 @@ namespace ProtoBuf.Serializers
                 case 4:
                     if ((object)obj == null)
                     {
-                        GameInfo.StreakBuffItem pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.StreakBuffItem()), source);
+                        StreakBuffItem pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new StreakBuffItem()), source);
 
                         obj = pObj;
                     }
@@ -865,8 +863,8 @@ namespace ProtoBuf.Serializers
                 default:
                     if ((object)obj == null)
                     {
-                        GameInfo.StreakBuffItem pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.StreakBuffItem()), source);
+                        StreakBuffItem pObj;
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new StreakBuffItem()), source);
 
                         obj = pObj;
                     }
@@ -877,18 +875,18 @@ namespace ProtoBuf.Serializers
 
             if ((object)obj == null)
             {
-                GameInfo.StreakBuffItem pObj;
-                global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new GameInfo.StreakBuffItem()), source);
+                StreakBuffItem pObj;
+                global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new StreakBuffItem()), source);
 
                 return pObj;
             }
             return obj;
         }
 
-        static void Write(GameInfo.VipInfo obj, global::ProtoBuf.ProtoWriter dest)
+        static void Write(VipInfo obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if (object.ReferenceEquals(((object)obj).GetType(), typeof(GameInfo.VipInfo)) == false)
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GameInfo.VipInfo), ((object)obj).GetType());
+            if (object.ReferenceEquals(((object)obj).GetType(), typeof(VipInfo)) == false)
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VipInfo), ((object)obj).GetType());
 
 
 
@@ -1145,4 +1143,3 @@ namespace ProtoBuf.Serializers
             }
         }
     }
-}
