@@ -19,7 +19,7 @@ public static class Filler
 		if (type.IsEnum)
 		{
 			Array values = Enum.GetValues(type);
-			return values.GetValue(values.Length - 1 - next % Math.Max(1, values.Length - 1));
+			return values.GetValue(values.Length - 1);
 		}
 		if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(KeyValuePair<,>))
 		{
