@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using Xunit;
 
-// Fills every member of a data type with a distinct non-default value and compares two graphs member by member.
+// Fills every member of a data type with a non-default value (distinct for numbers and strings) and compares two graphs member by member.
 public static class Filler
 {
 	private static int next;
