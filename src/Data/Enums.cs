@@ -1,4 +1,4 @@
-// The game's enums; member names are those of each enum's own Read/Write (MyGameInfoSerializer.18.cs).
+// The game's enums; member names are those of each enum's own Read/Write (MyGameInfoSerializer.ZhanYiBossToUnionPositionInfo.cs).
 
 public enum ZhenYingType
 {
