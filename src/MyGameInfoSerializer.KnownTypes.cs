@@ -8,7 +8,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 
     private static readonly Dictionary<Type, int> knownTypes;
 
-    internal static object _9(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedOneAreaCityInfoEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, OneAreaCityInfo>)value, reader);
@@ -16,7 +16,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, OneAreaCityInfo>), reader);
     }
 
-    internal static object _10(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedCardArmInfoEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, CardArmInfo>)value, reader);
@@ -24,7 +24,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, CardArmInfo>), reader);
     }
 
-    internal static object _11(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedPhotoInfoEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, PhotoInfo_m>)value, reader);
@@ -32,7 +32,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, PhotoInfo_m>), reader);
     }
 
-    internal static object _12(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedIntEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, int>)value, reader);
@@ -40,7 +40,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, int>), reader);
     }
 
-    internal static object _13(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedTalentTypeEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, TalentType>)value, reader);
@@ -48,7 +48,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, TalentType>), reader);
     }
 
-    internal static object _14(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedTalentInfoEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, TalentInfo_M>)value, reader);
@@ -56,7 +56,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, TalentInfo_M>), reader);
     }
 
-    internal static object _15(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedBattleAwardEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, BattleAward>)value, reader);
@@ -64,7 +64,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, BattleAward>), reader);
     }
 
-    internal static object _16(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedFightCityRewardEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, FightCityReward>)value, reader);
@@ -72,7 +72,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, FightCityReward>), reader);
     }
 
-    internal static object _17(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedSkillUpgradedataInfoEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, SkillUpgradedataInfo>)value, reader);
@@ -80,7 +80,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, SkillUpgradedataInfo>), reader);
     }
 
-    internal static object _18(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedToastBuffItemEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, ToastBuffItem>)value, reader);
@@ -88,7 +88,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, ToastBuffItem>), reader);
     }
 
-    internal static object _19(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedTaskEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, cTask>)value, reader);
@@ -96,7 +96,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, cTask>), reader);
     }
 
-    internal static object _20(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedLineupEffectInfoEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, LineupEffectInfo>)value, reader);
@@ -104,7 +104,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, LineupEffectInfo>), reader);
     }
 
-    internal static object _21(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedIntMapEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, Dictionary<int, int>>)value, reader);
@@ -112,7 +112,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, Dictionary<int, int>>), reader);
     }
 
-    internal static object _22(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedOneStageInfoMapMapEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, Dictionary<int, Dictionary<int, OneStageInfo>>>)value, reader);
@@ -120,7 +120,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, Dictionary<int, Dictionary<int, OneStageInfo>>>), reader);
     }
 
-    internal static object _23(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedStringEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, string>)value, reader);
@@ -128,7 +128,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, string>), reader);
     }
 
-    internal static object _24(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedStreakBuffItemEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, StreakBuffItem>)value, reader);
@@ -136,7 +136,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, StreakBuffItem>), reader);
     }
 
-    internal static object _25(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedVipInfoEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, VipInfo>)value, reader);
@@ -144,7 +144,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, VipInfo>), reader);
     }
 
-    internal static object _26(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedNoviceInfoEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, NoviceInfo>)value, reader);
@@ -152,7 +152,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, NoviceInfo>), reader);
     }
 
-    internal static object _28(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedNoviceGiftEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, NoviceGift>)value, reader);
@@ -160,7 +160,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, NoviceGift>), reader);
     }
 
-    internal static object _29(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedEquipOrgAttrEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, EquipOrgAttr>)value, reader);
@@ -168,7 +168,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, EquipOrgAttr>), reader);
     }
 
-    internal static object _30(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedYuanCardConEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, YuanCardCon>)value, reader);
@@ -176,7 +176,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, YuanCardCon>), reader);
     }
 
-    internal static object _31(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedZhanChangBossEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, ZhanChangBoss>)value, reader);
@@ -184,7 +184,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, ZhanChangBoss>), reader);
     }
 
-    internal static object _32(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedJunXianInfoEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, JunXianInfo>)value, reader);
@@ -192,7 +192,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, JunXianInfo>), reader);
     }
 
-    internal static object _33(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedBagRewardEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, bagReward>)value, reader);
@@ -200,7 +200,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, bagReward>), reader);
     }
 
-    internal static object _36(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedMinorAttrInfoEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, MinorAttrInfo>)value, reader);
@@ -208,7 +208,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, MinorAttrInfo>), reader);
     }
 
-    internal static object _38(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedWarCityInfoEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, WarCityInfo>)value, reader);
@@ -216,7 +216,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, WarCityInfo>), reader);
     }
 
-    internal static object _40(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedLiLianConfigMapEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, Dictionary<int, LiLianConfig>>)value, reader);
@@ -224,7 +224,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, Dictionary<int, LiLianConfig>>), reader);
     }
 
-    internal static object _43(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedStringKeyStringEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<string, string>)value, reader);
@@ -232,7 +232,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<string, string>), reader);
     }
 
-    internal static object _44(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedEquipSkillInfoEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, EquipSkillInfo>)value, reader);
@@ -240,7 +240,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, EquipSkillInfo>), reader);
     }
 
-    internal static object _46(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedUnionItemInfoEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, UnionItemInfo>)value, reader);
@@ -248,7 +248,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, UnionItemInfo>), reader);
     }
 
-    internal static object _47(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedStageBossInfoEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, StageBossInfo>)value, reader);
@@ -256,7 +256,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, StageBossInfo>), reader);
     }
 
-    internal static object _48(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedGeneralFavorConfigEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, GeneralFavorConfig>)value, reader);
@@ -264,7 +264,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, GeneralFavorConfig>), reader);
     }
 
-    internal static object _49(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedFavorGiftInfoEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, FavorGiftInfo>)value, reader);
@@ -272,7 +272,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, FavorGiftInfo>), reader);
     }
 
-    internal static object _50(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedVisualBossTextEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, VisualBossText>)value, reader);
@@ -280,7 +280,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, VisualBossText>), reader);
     }
 
-    internal static object _52(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedWuHunLevelPromoteEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, WuHunLevelPromote>)value, reader);
@@ -288,7 +288,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, WuHunLevelPromote>), reader);
     }
 
-    internal static object _53(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedWuHunSkillLevelUpEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, WuHunSkillLevelUp>)value, reader);
@@ -296,7 +296,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, WuHunSkillLevelUp>), reader);
     }
 
-    internal static object _73(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedOneStageInfoMapEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, Dictionary<int, OneStageInfo>>)value, reader);
@@ -304,7 +304,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, Dictionary<int, OneStageInfo>>), reader);
     }
 
-    internal static object _83(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedUnionMissionInfoEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, UnionMissionInfo>)value, reader);
@@ -312,7 +312,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, UnionMissionInfo>), reader);
     }
 
-    internal static object _84(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedUnionBuffInfoEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, UnionBuffInfo>)value, reader);
@@ -320,7 +320,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, UnionBuffInfo>), reader);
     }
 
-    internal static object _85(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedUnionPositionInfoEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, UnionPositionInfo>)value, reader);
@@ -328,7 +328,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, UnionPositionInfo>), reader);
     }
 
-    internal static object _88(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedStringKeyIntEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<string, int>)value, reader);
@@ -336,7 +336,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<string, int>), reader);
     }
 
-    internal static object _89(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedXiLianCostEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, XiLianCost>)value, reader);
@@ -344,7 +344,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, XiLianCost>), reader);
     }
 
-    internal static object _90(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedYanMoLimitEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, YanMoLimit>)value, reader);
@@ -352,7 +352,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, YanMoLimit>), reader);
     }
 
-    internal static object _91(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedXiLianExpInfoEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, XiLianExpInfo>)value, reader);
@@ -360,7 +360,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, XiLianExpInfo>), reader);
     }
 
-    internal static object _93(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedYunLiangCarEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, YunLiangCar>)value, reader);
@@ -368,7 +368,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, YunLiangCar>), reader);
     }
 
-    internal static object _94(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedYunLiangRewardConfigEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, YunLiangRewardConfig>)value, reader);
@@ -376,7 +376,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, YunLiangRewardConfig>), reader);
     }
 
-    internal static object _96(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedBigBossBuffConfigEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, BigBossBuffConfig>)value, reader);
@@ -384,7 +384,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, BigBossBuffConfig>), reader);
     }
 
-    internal static object _97(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedLiLianConfigEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, LiLianConfig>)value, reader);
@@ -392,7 +392,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, LiLianConfig>), reader);
     }
 
-    internal static object _98(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedOverServerRewardConfigEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, OverServerRewardConfig>)value, reader);
@@ -400,7 +400,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, OverServerRewardConfig>), reader);
     }
 
-    internal static object _99(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedOverServerRankRewardConfigEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, OverServerRankRewardConfig>)value, reader);
@@ -408,7 +408,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, OverServerRankRewardConfig>), reader);
     }
 
-    internal static object _106(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedVisualBossBuffConfigEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, VisualBossBuffConfig>)value, reader);
@@ -416,7 +416,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, VisualBossBuffConfig>), reader);
     }
 
-    internal static object _110(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedZhenYingType(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((ZhenYingType)value, reader);
@@ -424,7 +424,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(ZhenYingType), reader);
     }
 
-    internal static object _111(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedCardArmType(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((CardArmType)value, reader);
@@ -432,7 +432,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(CardArmType), reader);
     }
 
-    internal static object _112(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedTalentOrgInfoEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, TalentOrgInfo>)value, reader);
@@ -440,7 +440,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, TalentOrgInfo>), reader);
     }
 
-    internal static object _113(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedLineupEffectType(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((LineupEffectType)value, reader);
@@ -448,7 +448,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(LineupEffectType), reader);
     }
 
-    internal static object _114(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedSiteTyep(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((SiteTyep)value, reader);
@@ -456,7 +456,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(SiteTyep), reader);
     }
 
-    internal static object _115(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedTargetTyep(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((TargetTyep)value, reader);
@@ -464,7 +464,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(TargetTyep), reader);
     }
 
-    internal static object _116(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedNoviceRewardEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, NoviceReward>)value, reader);
@@ -472,7 +472,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, NoviceReward>), reader);
     }
 
-    internal static object _117(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedNoviceConditionEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, NoviceCondition>)value, reader);
@@ -480,7 +480,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, NoviceCondition>), reader);
     }
 
-    internal static object _118(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedYuanCardRangeEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, YuanCardRange>)value, reader);
@@ -488,7 +488,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             return Read(default(KeyValuePair<int, YuanCardRange>), reader);
     }
 
-    internal static object _122(object value, ProtoBuf.ProtoReader reader)
+    internal static object ReadBoxedUnionPrayerInfoEntry(object value, ProtoBuf.ProtoReader reader)
     {
         if (value != null)
             return Read((KeyValuePair<int, UnionPrayerInfo>)value, reader);

@@ -442,111 +442,111 @@ public sealed partial class MyGameInfoSerializer : TypeModel {
 			case 0:
 				return Read((GameInfo)value, source);
 			case 1:
-				return _1(value, source);
+				return ReadBoxedUserLevelExpMaxEntry(value, source);
 			case 2:
-				return _2(value, source);
+				return ReadBoxedOneStageInfoEntry(value, source);
 			case 3:
-				return _3(value, source);
+				return ReadBoxedOneTreasureScrapEntry(value, source);
 			case 4:
-				return _4(value, source);
+				return ReadBoxedOneBossEntry(value, source);
 			case 5:
-				return _5(value, source);
+				return ReadBoxedOneSkillInfoEntry(value, source);
 			case 6:
-				return _6(value, source);
+				return ReadBoxedCardOrgAttrEntry(value, source);
 			case 7:
-				return _7(value, source);
+				return ReadBoxedBigCrossingEntry(value, source);
 			case 8:
-				return _8(value, source);
+				return ReadBoxedOneAreaInfoEntry(value, source);
 			case 9:
-				return _9(value, source);
+				return ReadBoxedOneAreaCityInfoEntry(value, source);
 			case 10:
-				return _10(value, source);
+				return ReadBoxedCardArmInfoEntry(value, source);
 			case 11:
-				return _11(value, source);
+				return ReadBoxedPhotoInfoEntry(value, source);
 			case 12:
-				return _12(value, source);
+				return ReadBoxedIntEntry(value, source);
 			case 13:
-				return _13(value, source);
+				return ReadBoxedTalentTypeEntry(value, source);
 			case 14:
-				return _14(value, source);
+				return ReadBoxedTalentInfoEntry(value, source);
 			case 15:
-				return _15(value, source);
+				return ReadBoxedBattleAwardEntry(value, source);
 			case 16:
-				return _16(value, source);
+				return ReadBoxedFightCityRewardEntry(value, source);
 			case 17:
-				return _17(value, source);
+				return ReadBoxedSkillUpgradedataInfoEntry(value, source);
 			case 18:
-				return _18(value, source);
+				return ReadBoxedToastBuffItemEntry(value, source);
 			case 19:
-				return _19(value, source);
+				return ReadBoxedTaskEntry(value, source);
 			case 20:
-				return _20(value, source);
+				return ReadBoxedLineupEffectInfoEntry(value, source);
 			case 21:
-				return _21(value, source);
+				return ReadBoxedIntMapEntry(value, source);
 			case 22:
-				return _22(value, source);
+				return ReadBoxedOneStageInfoMapMapEntry(value, source);
 			case 23:
-				return _23(value, source);
+				return ReadBoxedStringEntry(value, source);
 			case 24:
-				return _24(value, source);
+				return ReadBoxedStreakBuffItemEntry(value, source);
 			case 25:
-				return _25(value, source);
+				return ReadBoxedVipInfoEntry(value, source);
 			case 26:
-				return _26(value, source);
+				return ReadBoxedNoviceInfoEntry(value, source);
 			case 27:
 				return Read((JingYingData)value, source);
 			case 28:
-				return _28(value, source);
+				return ReadBoxedNoviceGiftEntry(value, source);
 			case 29:
-				return _29(value, source);
+				return ReadBoxedEquipOrgAttrEntry(value, source);
 			case 30:
-				return _30(value, source);
+				return ReadBoxedYuanCardConEntry(value, source);
 			case 31:
-				return _31(value, source);
+				return ReadBoxedZhanChangBossEntry(value, source);
 			case 32:
-				return _32(value, source);
+				return ReadBoxedJunXianInfoEntry(value, source);
 			case 33:
-				return _33(value, source);
+				return ReadBoxedBagRewardEntry(value, source);
 			case 34:
 				return Read((UnionConfig)value, source);
 			case 35:
 				return Read((XiLianConfig)value, source);
 			case 36:
-				return _36(value, source);
+				return ReadBoxedMinorAttrInfoEntry(value, source);
 			case 37:
 				return Read((YunLiangConfig)value, source);
 			case 38:
-				return _38(value, source);
+				return ReadBoxedWarCityInfoEntry(value, source);
 			case 39:
 				return Read((BigBossGameConfig)value, source);
 			case 40:
-				return _40(value, source);
+				return ReadBoxedLiLianConfigMapEntry(value, source);
 			case 41:
 				return Read((OverServerGameInfoConfig)value, source);
 			case 42:
 				return Read((XunlianDazheInfo)value, source);
 			case 43:
-				return _43(value, source);
+				return ReadBoxedStringKeyStringEntry(value, source);
 			case 44:
-				return _44(value, source);
+				return ReadBoxedEquipSkillInfoEntry(value, source);
 			case 45:
 				return Read((CardAnyOtherAttr)value, source);
 			case 46:
-				return _46(value, source);
+				return ReadBoxedUnionItemInfoEntry(value, source);
 			case 47:
-				return _47(value, source);
+				return ReadBoxedStageBossInfoEntry(value, source);
 			case 48:
-				return _48(value, source);
+				return ReadBoxedGeneralFavorConfigEntry(value, source);
 			case 49:
-				return _49(value, source);
+				return ReadBoxedFavorGiftInfoEntry(value, source);
 			case 50:
-				return _50(value, source);
+				return ReadBoxedVisualBossTextEntry(value, source);
 			case 51:
 				return Read((VisualBossGameConfig)value, source);
 			case 52:
-				return _52(value, source);
+				return ReadBoxedWuHunLevelPromoteEntry(value, source);
 			case 53:
-				return _53(value, source);
+				return ReadBoxedWuHunSkillLevelUpEntry(value, source);
 			case 54:
 				return Read((UserLevelExpMax_t)value, source);
 			case 55:
@@ -586,7 +586,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel {
 			case 72:
 				return Read((LineupEffectInfo)value, source);
 			case 73:
-				return _73(value, source);
+				return ReadBoxedOneStageInfoMapEntry(value, source);
 			case 74:
 				return Read((StreakBuffItem)value, source);
 			case 75:
@@ -606,39 +606,39 @@ public sealed partial class MyGameInfoSerializer : TypeModel {
 			case 82:
 				return Read((bagReward)value, source);
 			case 83:
-				return _83(value, source);
+				return ReadBoxedUnionMissionInfoEntry(value, source);
 			case 84:
-				return _84(value, source);
+				return ReadBoxedUnionBuffInfoEntry(value, source);
 			case 85:
-				return _85(value, source);
+				return ReadBoxedUnionPositionInfoEntry(value, source);
 			case 86:
 				return Read((UnionTempleInfo)value, source);
 			case 87:
 				return Read((WarConfig)value, source);
 			case 88:
-				return _88(value, source);
+				return ReadBoxedStringKeyIntEntry(value, source);
 			case 89:
-				return _89(value, source);
+				return ReadBoxedXiLianCostEntry(value, source);
 			case 90:
-				return _90(value, source);
+				return ReadBoxedYanMoLimitEntry(value, source);
 			case 91:
-				return _91(value, source);
+				return ReadBoxedXiLianExpInfoEntry(value, source);
 			case 92:
 				return Read((MinorAttrInfo)value, source);
 			case 93:
-				return _93(value, source);
+				return ReadBoxedYunLiangCarEntry(value, source);
 			case 94:
-				return _94(value, source);
+				return ReadBoxedYunLiangRewardConfigEntry(value, source);
 			case 95:
 				return Read((WarCityInfo)value, source);
 			case 96:
-				return _96(value, source);
+				return ReadBoxedBigBossBuffConfigEntry(value, source);
 			case 97:
-				return _97(value, source);
+				return ReadBoxedLiLianConfigEntry(value, source);
 			case 98:
-				return _98(value, source);
+				return ReadBoxedOverServerRewardConfigEntry(value, source);
 			case 99:
-				return _99(value, source);
+				return ReadBoxedOverServerRankRewardConfigEntry(value, source);
 			case 100:
 				return Read((EquipSkillInfo)value, source);
 			case 101:
@@ -652,7 +652,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel {
 			case 105:
 				return Read((VisualBossText)value, source);
 			case 106:
-				return _106(value, source);
+				return ReadBoxedVisualBossBuffConfigEntry(value, source);
 			case 107:
 				return Read((WuHunLevelPromote)value, source);
 			case 108:
@@ -660,23 +660,23 @@ public sealed partial class MyGameInfoSerializer : TypeModel {
 			case 109:
 				return Read((ZhanYiBoss)value, source);
 			case 110:
-				return _110(value, source);
+				return ReadBoxedZhenYingType(value, source);
 			case 111:
-				return _111(value, source);
+				return ReadBoxedCardArmType(value, source);
 			case 112:
-				return _112(value, source);
+				return ReadBoxedTalentOrgInfoEntry(value, source);
 			case 113:
-				return _113(value, source);
+				return ReadBoxedLineupEffectType(value, source);
 			case 114:
-				return _114(value, source);
+				return ReadBoxedSiteTyep(value, source);
 			case 115:
-				return _115(value, source);
+				return ReadBoxedTargetTyep(value, source);
 			case 116:
-				return _116(value, source);
+				return ReadBoxedNoviceRewardEntry(value, source);
 			case 117:
-				return _117(value, source);
+				return ReadBoxedNoviceConditionEntry(value, source);
 			case 118:
-				return _118(value, source);
+				return ReadBoxedYuanCardRangeEntry(value, source);
 			case 119:
 				return Read((UnionMissionInfo)value, source);
 			case 120:
@@ -684,7 +684,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel {
 			case 121:
 				return Read((UnionPositionInfo)value, source);
 			case 122:
-				return _122(value, source);
+				return ReadBoxedUnionPrayerInfoEntry(value, source);
 			case 123:
 				return Read((WarBuffInfo)value, source);
 			case 124:
@@ -727,56 +727,56 @@ public sealed partial class MyGameInfoSerializer : TypeModel {
 		return null;
 	}
 
-	internal static object _1(object obj, ProtoReader source) {
+	internal static object ReadBoxedUserLevelExpMaxEntry(object obj, ProtoReader source) {
 		if (obj != null) {
 			return Read((KeyValuePair<int, UserLevelExpMax_t>)obj, source);
 		}
 		return Read(default(KeyValuePair<int, UserLevelExpMax_t>), source);
 	}
 
-	internal static object _2(object obj, ProtoReader source) {
+	internal static object ReadBoxedOneStageInfoEntry(object obj, ProtoReader source) {
 		if (obj != null) {
 			return Read((KeyValuePair<int, OneStageInfo>)obj, source);
 		}
 		return Read(default(KeyValuePair<int, OneStageInfo>), source);
 	}
 
-	internal static object _3(object obj, ProtoReader source) {
+	internal static object ReadBoxedOneTreasureScrapEntry(object obj, ProtoReader source) {
 		if (obj != null) {
 			return Read((KeyValuePair<int, OneTreasureScrap>)obj, source);
 		}
 		return Read(default(KeyValuePair<int, OneTreasureScrap>), source);
 	}
 
-	internal static object _4(object obj, ProtoReader source) {
+	internal static object ReadBoxedOneBossEntry(object obj, ProtoReader source) {
 		if (obj != null) {
 			return Read((KeyValuePair<int, OneBoss>)obj, source);
 		}
 		return Read(default(KeyValuePair<int, OneBoss>), source);
 	}
 
-	internal static object _5(object obj, ProtoReader source) {
+	internal static object ReadBoxedOneSkillInfoEntry(object obj, ProtoReader source) {
 		if (obj != null) {
 			return Read((KeyValuePair<int, OneSkillInfo>)obj, source);
 		}
 		return Read(default(KeyValuePair<int, OneSkillInfo>), source);
 	}
 
-	internal static object _6(object obj, ProtoReader source) {
+	internal static object ReadBoxedCardOrgAttrEntry(object obj, ProtoReader source) {
 		if (obj != null) {
 			return Read((KeyValuePair<int, CardOrgAttr>)obj, source);
 		}
 		return Read(default(KeyValuePair<int, CardOrgAttr>), source);
 	}
 
-	internal static object _7(object obj, ProtoReader source) {
+	internal static object ReadBoxedBigCrossingEntry(object obj, ProtoReader source) {
 		if (obj != null) {
 			return Read((KeyValuePair<int, BigCrossing>)obj, source);
 		}
 		return Read(default(KeyValuePair<int, BigCrossing>), source);
 	}
 
-	internal static object _8(object obj, ProtoReader source) {
+	internal static object ReadBoxedOneAreaInfoEntry(object obj, ProtoReader source) {
 		if (obj != null) {
 			return Read((KeyValuePair<int, OneAreaInfo>)obj, source);
 		}
