@@ -6,79 +6,79 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ThrowUnexpectedSubtype(typeof(PhotoInfo_m), obj.GetType());
 		}
-		int num = (int)((obj).ID);
+		int num = obj.ID;
 		if (num != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
-		string s = (obj).Name;
+		string s = obj.Name;
 		if (s != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(s, writer);
 		}
-		string s2 = (obj).Image;
+		string s2 = obj.Image;
 		if (s2 != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(s2, writer);
 		}
-		int num2 = (int)((obj).Card1);
+		int num2 = obj.Card1;
 		if (num2 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 		}
-		int num3 = (int)((obj).Card2);
+		int num3 = obj.Card2;
 		if (num3 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 		}
-		int num4 = (int)((obj).Card3);
+		int num4 = obj.Card3;
 		if (num4 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
 		}
-		int num5 = (int)((obj).Card4);
+		int num5 = obj.Card4;
 		if (num5 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
 		}
-		int num6 = (int)((obj).Card5);
+		int num6 = obj.Card5;
 		if (num6 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
 		}
-		int num7 = (int)((obj).RewardID);
+		int num7 = obj.RewardID;
 		if (num7 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num7, writer);
 		}
-		string s3 = (obj).Descr;
+		string s3 = obj.Descr;
 		if (s3 != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(s3, writer);
 		}
-		float float1 = (float)((obj).AddAttack);
+		float float1 = obj.AddAttack;
 		if (float1 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Fixed32, writer);
 			ProtoBuf.ProtoWriter.WriteSingle(float1, writer);
 		}
-		float float2 = (float)((obj).Adddefense);
+		float float2 = obj.Adddefense;
 		if (float2 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Fixed32, writer);
 			ProtoBuf.ProtoWriter.WriteSingle(float2, writer);
 		}
-		float float3 = (float)((obj).AddHP);
+		float float3 = obj.AddHP;
 		if (float3 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Fixed32, writer);
@@ -86,10 +86,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 		}
 	}
 
-	private static PhotoInfo_m Read(PhotoInfo_m obj, ProtoBuf.ProtoReader reader2)
+	private static PhotoInfo_m Read(PhotoInfo_m obj, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = reader2.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
@@ -97,19 +97,19 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader);
 					}
-					reader2.SkipField();
+					reader.SkipField();
 					continue;
 				}
 				case 1:
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader);
 					}
 					{
-						(obj).ID = (int)(reader2.ReadInt32());
+						obj.ID = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -117,13 +117,13 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader);
 					}
 					{
-						string s = reader2.ReadString();
+						string s = reader.ReadString();
 						if (s != null)
 						{
-							(obj).Name = s;
+							obj.Name = s;
 						}
 					}
 					continue;
@@ -132,13 +132,13 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader);
 					}
 					{
-						string s = reader2.ReadString();
+						string s = reader.ReadString();
 						if (s != null)
 						{
-							(obj).Image = s;
+							obj.Image = s;
 						}
 					}
 					continue;
@@ -147,10 +147,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader);
 					}
 					{
-						(obj).Card1 = (int)(reader2.ReadInt32());
+						obj.Card1 = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -158,10 +158,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader);
 					}
 					{
-						(obj).Card2 = (int)(reader2.ReadInt32());
+						obj.Card2 = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -169,10 +169,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader);
 					}
 					{
-						(obj).Card3 = (int)(reader2.ReadInt32());
+						obj.Card3 = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -180,10 +180,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader);
 					}
 					{
-						(obj).Card4 = (int)(reader2.ReadInt32());
+						obj.Card4 = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -191,10 +191,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader);
 					}
 					{
-						(obj).Card5 = (int)(reader2.ReadInt32());
+						obj.Card5 = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -202,10 +202,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader);
 					}
 					{
-						(obj).RewardID = (int)(reader2.ReadInt32());
+						obj.RewardID = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -213,13 +213,13 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader);
 					}
 					{
-						string s = reader2.ReadString();
+						string s = reader.ReadString();
 						if (s != null)
 						{
-							(obj).Descr = s;
+							obj.Descr = s;
 						}
 					}
 					continue;
@@ -228,10 +228,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader);
 					}
 					{
-						(obj).AddAttack = (float)(reader2.ReadSingle());
+						obj.AddAttack = reader.ReadSingle();
 					}
 					continue;
 				}
@@ -239,10 +239,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader);
 					}
 					{
-						(obj).Adddefense = (float)(reader2.ReadSingle());
+						obj.Adddefense = reader.ReadSingle();
 					}
 					continue;
 				}
@@ -250,10 +250,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader);
 					}
 					{
-						(obj).AddHP = (float)(reader2.ReadSingle());
+						obj.AddHP = reader.ReadSingle();
 					}
 					continue;
 				}
@@ -261,7 +261,7 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if (obj == null)
 		{
-			ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader2);
+			ProtoBuf.ProtoReader.NoteObject(obj = new PhotoInfo_m(), reader);
 		}
 		return obj;
 	}
@@ -272,61 +272,61 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ThrowUnexpectedSubtype(typeof(TalentType), obj.GetType());
 		}
-		int num = (int)((obj).ID);
+		int num = obj.ID;
 		if (num != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
-		int num2 = (int)((obj).MType);
+		int num2 = obj.MType;
 		if (num2 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 		}
-		int num3 = (int)((obj).Type);
+		int num3 = obj.Type;
 		if (num3 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 		}
-		int num4 = (int)((obj).Propety);
+		int num4 = obj.Propety;
 		if (num4 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
 		}
-		string s = (obj).Name;
+		string s = obj.Name;
 		if (s != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(s, writer);
 		}
-		string s2 = (obj).Image;
+		string s2 = obj.Image;
 		if (s2 != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(s2, writer);
 		}
-		string s3 = (obj).Descr;
+		string s3 = obj.Descr;
 		if (s3 != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(s3, writer);
 		}
-		int num5 = (int)((obj).MaxLevel);
+		int num5 = obj.MaxLevel;
 		if (num5 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
 		}
-		int num6 = (int)((obj).FType);
+		int num6 = obj.FType;
 		if (num6 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
 		}
-		int num7 = (int)((obj).TabType);
+		int num7 = obj.TabType;
 		if (num7 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
@@ -334,10 +334,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 		}
 	}
 
-	private static TalentType Read(TalentType obj, ProtoBuf.ProtoReader reader2)
+	private static TalentType Read(TalentType obj, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = reader2.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
@@ -345,19 +345,19 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new TalentType(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new TalentType(), reader);
 					}
-					reader2.SkipField();
+					reader.SkipField();
 					continue;
 				}
 				case 1:
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new TalentType(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new TalentType(), reader);
 					}
 					{
-						(obj).ID = (int)(reader2.ReadInt32());
+						obj.ID = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -365,10 +365,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new TalentType(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new TalentType(), reader);
 					}
 					{
-						(obj).MType = (int)(reader2.ReadInt32());
+						obj.MType = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -376,10 +376,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new TalentType(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new TalentType(), reader);
 					}
 					{
-						(obj).Type = (int)(reader2.ReadInt32());
+						obj.Type = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -387,10 +387,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new TalentType(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new TalentType(), reader);
 					}
 					{
-						(obj).Propety = (int)(reader2.ReadInt32());
+						obj.Propety = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -398,13 +398,13 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new TalentType(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new TalentType(), reader);
 					}
 					{
-						string s = reader2.ReadString();
+						string s = reader.ReadString();
 						if (s != null)
 						{
-							(obj).Name = s;
+							obj.Name = s;
 						}
 					}
 					continue;
@@ -413,13 +413,13 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new TalentType(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new TalentType(), reader);
 					}
 					{
-						string s = reader2.ReadString();
+						string s = reader.ReadString();
 						if (s != null)
 						{
-							(obj).Image = s;
+							obj.Image = s;
 						}
 					}
 					continue;
@@ -428,13 +428,13 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new TalentType(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new TalentType(), reader);
 					}
 					{
-						string s = reader2.ReadString();
+						string s = reader.ReadString();
 						if (s != null)
 						{
-							(obj).Descr = s;
+							obj.Descr = s;
 						}
 					}
 					continue;
@@ -443,10 +443,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new TalentType(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new TalentType(), reader);
 					}
 					{
-						(obj).MaxLevel = (int)(reader2.ReadInt32());
+						obj.MaxLevel = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -454,10 +454,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new TalentType(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new TalentType(), reader);
 					}
 					{
-						(obj).FType = (int)(reader2.ReadInt32());
+						obj.FType = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -465,10 +465,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new TalentType(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new TalentType(), reader);
 					}
 					{
-						(obj).TabType = (int)(reader2.ReadInt32());
+						obj.TabType = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -476,7 +476,7 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if (obj == null)
 		{
-			ProtoBuf.ProtoReader.NoteObject(obj = new TalentType(), reader2);
+			ProtoBuf.ProtoReader.NoteObject(obj = new TalentType(), reader);
 		}
 		return obj;
 	}
@@ -487,7 +487,7 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ThrowUnexpectedSubtype(typeof(TalentInfo_M), obj.GetType());
 		}
-		System.Collections.Generic.Dictionary<int, TalentOrgInfo> dictionary = (System.Collections.Generic.Dictionary<int, TalentOrgInfo>)((obj).TalentInfo);
+		System.Collections.Generic.Dictionary<int, TalentOrgInfo> dictionary = (System.Collections.Generic.Dictionary<int, TalentOrgInfo>)(obj.TalentInfo);
 		if (dictionary != null)
 		{
 			System.Collections.Generic.Dictionary<int, TalentOrgInfo>.Enumerator enumerator = dictionary.GetEnumerator();
@@ -509,10 +509,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 		}
 	}
 
-	private static TalentInfo_M Read(TalentInfo_M obj, ProtoBuf.ProtoReader reader2)
+	private static TalentInfo_M Read(TalentInfo_M obj, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = reader2.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
@@ -520,31 +520,31 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new TalentInfo_M(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new TalentInfo_M(), reader);
 					}
 					{
-						System.Collections.Generic.Dictionary<int, TalentOrgInfo> dictionary = (System.Collections.Generic.Dictionary<int, TalentOrgInfo>)((obj).TalentInfo);
+						System.Collections.Generic.Dictionary<int, TalentOrgInfo> dictionary = (System.Collections.Generic.Dictionary<int, TalentOrgInfo>)(obj.TalentInfo);
 						System.Collections.Generic.Dictionary<int, TalentOrgInfo> dictionary2 = dictionary;
 						if (dictionary == null)
 						{
 							dictionary = new System.Collections.Generic.Dictionary<int, TalentOrgInfo>();
 						}
-						int fieldNumber = reader2.FieldNumber;
+						int fieldNumber = reader.FieldNumber;
 						do
 						{
 							System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<int, TalentOrgInfo>> target = dictionary;
 							System.Collections.Generic.KeyValuePair<int, TalentOrgInfo> keyValuePair = default(System.Collections.Generic.KeyValuePair<int, TalentOrgInfo>);
 							System.Collections.Generic.KeyValuePair<int, TalentOrgInfo> keyValuePair2 = keyValuePair;
-							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader2);
-							System.Collections.Generic.KeyValuePair<int, TalentOrgInfo> item = Read(keyValuePair2, reader2);
-							ProtoBuf.ProtoReader.EndSubItem(token, reader2);
+							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+							System.Collections.Generic.KeyValuePair<int, TalentOrgInfo> item = Read(keyValuePair2, reader);
+							ProtoBuf.ProtoReader.EndSubItem(token, reader);
 							target.Add(item);
 						}
-						while (reader2.TryReadFieldHeader(fieldNumber));
+						while (reader.TryReadFieldHeader(fieldNumber));
 						dictionary2 = ((dictionary2 == dictionary) ? null : dictionary);
 						if (dictionary2 != null)
 						{
-							(obj).TalentInfo = dictionary2;
+							obj.TalentInfo = dictionary2;
 						}
 					}
 					continue;
@@ -552,13 +552,13 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 			}
 			if (obj == null)
 			{
-				ProtoBuf.ProtoReader.NoteObject(obj = new TalentInfo_M(), reader2);
+				ProtoBuf.ProtoReader.NoteObject(obj = new TalentInfo_M(), reader);
 			}
-			reader2.SkipField();
+			reader.SkipField();
 		}
 		if (obj == null)
 		{
-			ProtoBuf.ProtoReader.NoteObject(obj = new TalentInfo_M(), reader2);
+			ProtoBuf.ProtoReader.NoteObject(obj = new TalentInfo_M(), reader);
 		}
 		return obj;
 	}
@@ -569,19 +569,19 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ThrowUnexpectedSubtype(typeof(BattleAward), obj.GetType());
 		}
-		int num = (int)((obj).ID);
+		int num = obj.ID;
 		if (num != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
-		int num2 = (int)((obj).AwardType);
+		int num2 = obj.AwardType;
 		if (num2 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 		}
-		int num3 = (int)((obj).Value);
+		int num3 = obj.Value;
 		if (num3 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
@@ -589,10 +589,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 		}
 	}
 
-	private static BattleAward Read(BattleAward obj, ProtoBuf.ProtoReader reader2)
+	private static BattleAward Read(BattleAward obj, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = reader2.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
@@ -600,19 +600,19 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new BattleAward(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new BattleAward(), reader);
 					}
-					reader2.SkipField();
+					reader.SkipField();
 					continue;
 				}
 				case 1:
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new BattleAward(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new BattleAward(), reader);
 					}
 					{
-						(obj).ID = (int)(reader2.ReadInt32());
+						obj.ID = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -620,10 +620,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new BattleAward(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new BattleAward(), reader);
 					}
 					{
-						(obj).AwardType = (int)(reader2.ReadInt32());
+						obj.AwardType = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -631,10 +631,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new BattleAward(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new BattleAward(), reader);
 					}
 					{
-						(obj).Value = (int)(reader2.ReadInt32());
+						obj.Value = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -642,7 +642,7 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if (obj == null)
 		{
-			ProtoBuf.ProtoReader.NoteObject(obj = new BattleAward(), reader2);
+			ProtoBuf.ProtoReader.NoteObject(obj = new BattleAward(), reader);
 		}
 		return obj;
 	}
@@ -653,49 +653,49 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ThrowUnexpectedSubtype(typeof(FightCityReward), obj.GetType());
 		}
-		int num = (int)((obj).ID);
+		int num = obj.ID;
 		if (num != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
-		string s = (obj).Name;
+		string s = obj.Name;
 		if (s != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(s, writer);
 		}
-		int num2 = (int)((obj).AddATN);
+		int num2 = obj.AddATN;
 		if (num2 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 		}
-		int num3 = (int)((obj).AddDEF);
+		int num3 = obj.AddDEF;
 		if (num3 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 		}
-		int num4 = (int)((obj).AddAHP);
+		int num4 = obj.AddAHP;
 		if (num4 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
 		}
-		int num5 = (int)((obj).EquipATN);
+		int num5 = obj.EquipATN;
 		if (num5 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
 		}
-		int num6 = (int)((obj).EquipDEF);
+		int num6 = obj.EquipDEF;
 		if (num6 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
 		}
-		int num7 = (int)((obj).EquipAHP);
+		int num7 = obj.EquipAHP;
 		if (num7 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
@@ -703,10 +703,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 		}
 	}
 
-	private static FightCityReward Read(FightCityReward obj, ProtoBuf.ProtoReader reader2)
+	private static FightCityReward Read(FightCityReward obj, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = reader2.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
@@ -714,19 +714,19 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new FightCityReward(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new FightCityReward(), reader);
 					}
-					reader2.SkipField();
+					reader.SkipField();
 					continue;
 				}
 				case 1:
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new FightCityReward(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new FightCityReward(), reader);
 					}
 					{
-						(obj).ID = (int)(reader2.ReadInt32());
+						obj.ID = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -734,13 +734,13 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new FightCityReward(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new FightCityReward(), reader);
 					}
 					{
-						string s = reader2.ReadString();
+						string s = reader.ReadString();
 						if (s != null)
 						{
-							(obj).Name = s;
+							obj.Name = s;
 						}
 					}
 					continue;
@@ -749,10 +749,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new FightCityReward(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new FightCityReward(), reader);
 					}
 					{
-						(obj).AddATN = (int)(reader2.ReadInt32());
+						obj.AddATN = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -760,10 +760,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new FightCityReward(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new FightCityReward(), reader);
 					}
 					{
-						(obj).AddDEF = (int)(reader2.ReadInt32());
+						obj.AddDEF = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -771,10 +771,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new FightCityReward(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new FightCityReward(), reader);
 					}
 					{
-						(obj).AddAHP = (int)(reader2.ReadInt32());
+						obj.AddAHP = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -782,10 +782,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new FightCityReward(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new FightCityReward(), reader);
 					}
 					{
-						(obj).EquipATN = (int)(reader2.ReadInt32());
+						obj.EquipATN = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -793,10 +793,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new FightCityReward(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new FightCityReward(), reader);
 					}
 					{
-						(obj).EquipDEF = (int)(reader2.ReadInt32());
+						obj.EquipDEF = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -804,10 +804,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new FightCityReward(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new FightCityReward(), reader);
 					}
 					{
-						(obj).EquipAHP = (int)(reader2.ReadInt32());
+						obj.EquipAHP = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -815,7 +815,7 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if (obj == null)
 		{
-			ProtoBuf.ProtoReader.NoteObject(obj = new FightCityReward(), reader2);
+			ProtoBuf.ProtoReader.NoteObject(obj = new FightCityReward(), reader);
 		}
 		return obj;
 	}
@@ -826,25 +826,25 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ThrowUnexpectedSubtype(typeof(SkillUpgradedataInfo), obj.GetType());
 		}
-		int num = (int)((obj).Level);
+		int num = obj.Level;
 		if (num != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
-		int num2 = (int)((obj).Probably);
+		int num2 = obj.Probably;
 		if (num2 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 		}
-		int num3 = (int)((obj).NeedGold);
+		int num3 = obj.NeedGold;
 		if (num3 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 		}
-		int num4 = (int)((obj).NeedYuanBao);
+		int num4 = obj.NeedYuanBao;
 		if (num4 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
@@ -852,10 +852,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 		}
 	}
 
-	private static SkillUpgradedataInfo Read(SkillUpgradedataInfo obj, ProtoBuf.ProtoReader reader2)
+	private static SkillUpgradedataInfo Read(SkillUpgradedataInfo obj, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = reader2.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
@@ -863,19 +863,19 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new SkillUpgradedataInfo(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new SkillUpgradedataInfo(), reader);
 					}
-					reader2.SkipField();
+					reader.SkipField();
 					continue;
 				}
 				case 1:
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new SkillUpgradedataInfo(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new SkillUpgradedataInfo(), reader);
 					}
 					{
-						(obj).Level = (int)(reader2.ReadInt32());
+						obj.Level = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -883,10 +883,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new SkillUpgradedataInfo(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new SkillUpgradedataInfo(), reader);
 					}
 					{
-						(obj).Probably = (int)(reader2.ReadInt32());
+						obj.Probably = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -894,10 +894,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new SkillUpgradedataInfo(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new SkillUpgradedataInfo(), reader);
 					}
 					{
-						(obj).NeedGold = (int)(reader2.ReadInt32());
+						obj.NeedGold = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -905,10 +905,10 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						ProtoBuf.ProtoReader.NoteObject(obj = new SkillUpgradedataInfo(), reader2);
+						ProtoBuf.ProtoReader.NoteObject(obj = new SkillUpgradedataInfo(), reader);
 					}
 					{
-						(obj).NeedYuanBao = (int)(reader2.ReadInt32());
+						obj.NeedYuanBao = reader.ReadInt32();
 					}
 					continue;
 				}
@@ -916,7 +916,7 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if (obj == null)
 		{
-			ProtoBuf.ProtoReader.NoteObject(obj = new SkillUpgradedataInfo(), reader2);
+			ProtoBuf.ProtoReader.NoteObject(obj = new SkillUpgradedataInfo(), reader);
 		}
 		return obj;
 	}
@@ -927,37 +927,37 @@ public sealed partial class MyGameInfoSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ThrowUnexpectedSubtype(typeof(ToastBuffItem), obj.GetType());
 		}
-		int num = (int)((obj).ID);
+		int num = obj.ID;
 		if (num != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
-		string s = (obj).Name;
+		string s = obj.Name;
 		if (s != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(s, writer);
 		}
-		int num2 = (int)((obj).Attr);
+		int num2 = obj.Attr;
 		if (num2 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 		}
-		int num3 = (int)((obj).Toast);
+		int num3 = obj.Toast;
 		if (num3 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 		}
-		int num4 = (int)((obj).Type);
+		int num4 = obj.Type;
 		if (num4 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
 		}
-		int num5 = (int)((obj).Time);
+		int num5 = obj.Time;
 		if (num5 != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
