@@ -10,7 +10,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0) 
         {
-        if((object)value == null) { value = new bagReward(); ProtoReader.NoteObject(value, source); }
+        if(value == null) { value = new bagReward(); ProtoReader.NoteObject(value, source); }
         switch (fieldNumber)
         {
             case 1:
@@ -218,7 +218,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 				}
         }
         }
-        if((object)value == null) { value = new bagReward(); ProtoReader.NoteObject(value, source); }
+        if(value == null) { value = new bagReward(); ProtoReader.NoteObject(value, source); }
         return value;
     } 
 	private static void Write(KeyValuePair<int, UnionMissionInfo> item, ProtoWriter dest)
@@ -396,7 +396,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0) 
         {
-        if((object)value == null) { value = new UnionTempleInfo(); ProtoReader.NoteObject(value, source); }
+        if(value == null) { value = new UnionTempleInfo(); ProtoReader.NoteObject(value, source); }
         switch (fieldNumber)
         {
             case 1:
@@ -439,7 +439,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 				}
         }
         }
-        if((object)value == null) { value = new UnionTempleInfo(); ProtoReader.NoteObject(value, source); }
+        if(value == null) { value = new UnionTempleInfo(); ProtoReader.NoteObject(value, source); }
         return value;
     }
 	private static void Write(WarConfig value, ProtoWriter dest)
@@ -508,7 +508,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0) 
         {
-        if((object)value == null) { value = new WarConfig(); ProtoReader.NoteObject(value, source); }
+        if(value == null) { value = new WarConfig(); ProtoReader.NoteObject(value, source); }
         switch (fieldNumber)
         {
             case 1:
@@ -573,7 +573,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 				}
         }
         }
-        if((object)value == null) { value = new WarConfig(); ProtoReader.NoteObject(value, source); }
+        if(value == null) { value = new WarConfig(); ProtoReader.NoteObject(value, source); }
         return value;
     }
 	private static void Write(KeyValuePair<String, int> item, ProtoWriter dest)

@@ -7,208 +7,208 @@ public sealed partial class MyGameInfoSerializer : TypeModel {
 	private static void Write(CardOrgAttr obj, ProtoBuf.ProtoWriter dest) {
 		if (obj.GetType() != typeof(CardOrgAttr))	{ TypeModel.ThrowUnexpectedSubtype(typeof(CardOrgAttr), obj.GetType()); }
 		// ID
-		if (obj.ID != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, dest);
+		if (obj.ID != 0) {
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.ID, dest);
 		}
 		// Name
 		if (obj.Name != null) {
-			ProtoWriter.WriteFieldHeader((int)2, WireType.String, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			ProtoWriter.WriteString(obj.Name, dest);
 		}
 		// Image
 		if (obj.Image != null) {
-			ProtoWriter.WriteFieldHeader((int)3, WireType.String, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
 			ProtoWriter.WriteString(obj.Image, dest);
 		}
 		// Grade
-		if (obj.Grade != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)4, WireType.Variant, dest);
+		if (obj.Grade != 0) {
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.Grade, dest);
 		}
 		// Price
-		if (obj.Price != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)6, WireType.Variant, dest);
+		if (obj.Price != 0) {
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.Price, dest);
 		}
 		// AttackLevel0
-		if (obj.AttackLevel0 != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)7, WireType.Variant, dest);
+		if (obj.AttackLevel0 != 0) {
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.AttackLevel0, dest);
 		}
 		// AttackAll
-		if (obj.AttackAll != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)8, WireType.Variant, dest);
+		if (obj.AttackAll != 0) {
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.AttackAll, dest);
 		}
 		// DefenceLevel0
-		if (obj.DefenceLevel0 != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)9, WireType.Variant, dest);
+		if (obj.DefenceLevel0 != 0) {
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.DefenceLevel0, dest);
 		}
 		// DefenceAll
-		if (obj.DefenceAll != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)10, WireType.Variant, dest);
+		if (obj.DefenceAll != 0) {
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.DefenceAll, dest);
 		}
 		// HPLevel0
-		if (obj.HPLevel0 != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)11, WireType.Variant, dest);
+		if (obj.HPLevel0 != 0) {
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.HPLevel0, dest);
 		}
 		// HPAll
-		if (obj.HPAll != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)12, WireType.Variant, dest);
+		if (obj.HPAll != 0) {
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.HPAll, dest);
 		}
 		// ZhengYing
 		if (obj.ZhengYing != default(ZhenYingType)) {
-			ProtoWriter.WriteFieldHeader((int)14, WireType.Variant, dest);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 			switch (obj.ZhengYing) {
 				case ZhenYingType.ZY_NULL: ProtoWriter.WriteInt32(0, dest); break;
 				case ZhenYingType.ZY_CARD: ProtoWriter.WriteInt32(1, dest); break;
 				case ZhenYingType.ZY_GOD: ProtoWriter.WriteInt32(2, dest); break;
 				case ZhenYingType.ZY_AUXI: ProtoWriter.WriteInt32(3, dest); break;
 				case ZhenYingType.ZY_EFFECT: ProtoWriter.WriteInt32(4, dest); break;
-				default: ProtoWriter.ThrowEnumException(dest, (object)obj.ZhengYing); break;
+				default: ProtoWriter.ThrowEnumException(dest, obj.ZhengYing); break;
 			}
 		}
 		// IsSpecialCard
-		if (obj.IsSpecialCard != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)15, WireType.Variant, dest);
+		if (obj.IsSpecialCard != 0) {
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.IsSpecialCard, dest);
 		}
 		// _MaxLevel
-		if (obj._MaxLevel != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)16, WireType.Variant, dest);
+		if (obj._MaxLevel != 0) {
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj._MaxLevel, dest);
 		}
 		// StrengthenExpCoefficient
-		if (obj.StrengthenExpCoefficient != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)17, WireType.Variant, dest);
+		if (obj.StrengthenExpCoefficient != 0) {
+			ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.StrengthenExpCoefficient, dest);
 		}
 		// Descr
 		if (obj.Descr != null) {
-			ProtoWriter.WriteFieldHeader((int)18, WireType.String, dest);
+			ProtoWriter.WriteFieldHeader(18, WireType.String, dest);
 			ProtoWriter.WriteString(obj.Descr, dest);
 		}
 		// ArmsID
-		if (obj.ArmsID != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)19, WireType.Variant, dest);
+		if (obj.ArmsID != 0) {
+			ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.ArmsID, dest);
 		}
 		// Soul
-		if (obj.Soul != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)20, WireType.Variant, dest);
+		if (obj.Soul != 0) {
+			ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.Soul, dest);
 		}
 		// ImageBg
 		if (obj.ImageBg != null) {
-			ProtoWriter.WriteFieldHeader((int)21, WireType.String, dest);
+			ProtoWriter.WriteFieldHeader(21, WireType.String, dest);
 			ProtoWriter.WriteString(obj.ImageBg, dest);
 		}
 		// Face
-		if (obj.Face != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)22, WireType.Variant, dest);
+		if (obj.Face != 0) {
+			ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.Face, dest);
 		}
 		// Sound
 		if (obj.Sound != null) {
-			ProtoWriter.WriteFieldHeader((int)23, WireType.String, dest);
+			ProtoWriter.WriteFieldHeader(23, WireType.String, dest);
 			ProtoWriter.WriteString(obj.Sound, dest);
 		}
 		// LearnSkillNeedGold
-		if (obj.LearnSkillNeedGold != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)24, WireType.Variant, dest);
+		if (obj.LearnSkillNeedGold != 0) {
+			ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.LearnSkillNeedGold, dest);
 		}
 		// OrgSkill1
-		if (obj.OrgSkill1 != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)25, WireType.Variant, dest);
+		if (obj.OrgSkill1 != 0) {
+			ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.OrgSkill1, dest);
 		}
 		// CShred
-		if (obj.CShred != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)26, WireType.Variant, dest);
+		if (obj.CShred != 0) {
+			ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.CShred, dest);
 		}
 		// CShredMaxNum
-		if (obj.CShredMaxNum != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)27, WireType.Variant, dest);
+		if (obj.CShredMaxNum != 0) {
+			ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.CShredMaxNum, dest);
 		}
 		// OrgSkill2
-		if (obj.OrgSkill2 != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)28, WireType.Variant, dest);
+		if (obj.OrgSkill2 != 0) {
+			ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.OrgSkill2, dest);
 		}
 		// Sex
-		if (obj.Sex != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)29, WireType.Variant, dest);
+		if (obj.Sex != 0) {
+			ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.Sex, dest);
 		}
 		// LiLianLevelMax
-		if (obj.LiLianLevelMax != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)30, WireType.Variant, dest);
+		if (obj.LiLianLevelMax != 0) {
+			ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.LiLianLevelMax, dest);
 		}
 	}
 	private static void Write(OneBoss obj, ProtoBuf.ProtoWriter dest) {
 		if (obj.GetType() != typeof(OneBoss))	{ TypeModel.ThrowUnexpectedSubtype(typeof(OneBoss), obj.GetType()); }
 		// TID
-		if (obj.TID != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, dest);
+		if (obj.TID != 0) {
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.TID, dest);
 		}
 		// TName
 		if (obj.TName != null) {
-			ProtoWriter.WriteFieldHeader((int)2, WireType.String, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			ProtoWriter.WriteString(obj.TName, dest);
 		}
 		// TImage
 		if (obj.TImage != null) {
-			ProtoWriter.WriteFieldHeader((int)3, WireType.String, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
 			ProtoWriter.WriteString(obj.TImage, dest);
 		}
 		// CombatPower
-		if (obj.CombatPower != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)4, WireType.Variant, dest);
+		if (obj.CombatPower != 0) {
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.CombatPower, dest);
 		}
 		// UnlockLevel
-		if (obj.UnlockLevel != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)5, WireType.Variant, dest);
+		if (obj.UnlockLevel != 0) {
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.UnlockLevel, dest);
 		}
 		// Intergral
-		if (obj.Intergral != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)8, WireType.Variant, dest);
+		if (obj.Intergral != 0) {
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.Intergral, dest);
 		}
 		// KillIntergral
-		if (obj.KillIntergral != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)9, WireType.Variant, dest);
+		if (obj.KillIntergral != 0) {
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.KillIntergral, dest);
 		}
 		// MainCardID
-		if (obj.MainCardID != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)10, WireType.Variant, dest);
+		if (obj.MainCardID != 0) {
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.MainCardID, dest);
 		}
 		// Level
-		if (obj.Level != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)11, WireType.Variant, dest);
+		if (obj.Level != 0) {
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.Level, dest);
 		}
 		// HPAll
-		if (obj.HPAll != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)12, WireType.Variant, dest);
+		if (obj.HPAll != 0) {
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.HPAll, dest);
 		}
 		// Reward
 		if(obj.Reward != null) {
-			ProtoWriter.WriteFieldHeader((int)13, WireType.String, dest);
+			ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
 			var tok = ProtoWriter.StartSubItem(obj.Reward, dest);
 			Write(obj.Reward, dest);
 			ProtoWriter.EndSubItem(tok, dest);
@@ -217,48 +217,48 @@ public sealed partial class MyGameInfoSerializer : TypeModel {
 	private static void Write(OneSkillInfo obj, ProtoBuf.ProtoWriter dest) {
 		if (obj.GetType() != typeof(OneSkillInfo))	{ TypeModel.ThrowUnexpectedSubtype(typeof(OneSkillInfo), obj.GetType()); }
 		// ID
-		if (obj.ID != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, dest);
+		if (obj.ID != 0) {
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.ID, dest);
 		}
 		// Name
 		if (obj.Name != null) {
-			ProtoWriter.WriteFieldHeader((int)2, WireType.String, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			ProtoWriter.WriteString(obj.Name, dest);
 		}
 		// LevelCap
-		if (obj.LevelCap != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)3, WireType.Variant, dest);
+		if (obj.LevelCap != 0) {
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.LevelCap, dest);
 		}
 		// Desc
 		if (obj.Desc != null) {
-			ProtoWriter.WriteFieldHeader((int)4, WireType.String, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
 			ProtoWriter.WriteString(obj.Desc, dest);
 		}
 		// Type
-		if (obj.Type != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)5, WireType.Variant, dest);
+		if (obj.Type != 0) {
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.Type, dest);
 		}
 		// Effect
-		if (obj.Effect != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)6, WireType.Variant, dest);
+		if (obj.Effect != 0) {
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.Effect, dest);
 		}
 		// Pro
-		if (obj.Pro != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)7, WireType.Variant, dest);
+		if (obj.Pro != 0) {
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.Pro, dest);
 		}
 		// ProGrowth
-		if (obj.ProGrowth != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)8, WireType.Variant, dest);
+		if (obj.ProGrowth != 0) {
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.ProGrowth, dest);
 		}
 		// EffectGrowth
-		if (obj.EffectGrowth != (int)0) {
-			ProtoWriter.WriteFieldHeader((int)9, WireType.Variant, dest);
+		if (obj.EffectGrowth != 0) {
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(obj.EffectGrowth, dest);
 		}
 	}

@@ -8,10 +8,10 @@
                 switch (num)
                 {
                 case 1:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         ToastBuffItem pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new ToastBuffItem()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new ToastBuffItem(), source);
 
                         obj = pObj;
                     }
@@ -19,10 +19,10 @@
                     obj.ID = num2;
                     break;
                 case 2:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         ToastBuffItem pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new ToastBuffItem()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new ToastBuffItem(), source);
 
                         obj = pObj;
                     }
@@ -34,10 +34,10 @@
                     }
                     break;
                 case 3:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         ToastBuffItem pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new ToastBuffItem()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new ToastBuffItem(), source);
 
                         obj = pObj;
                     }
@@ -45,10 +45,10 @@
                     obj.Attr = num4;
                     break;
                 case 4:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         ToastBuffItem pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new ToastBuffItem()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new ToastBuffItem(), source);
 
                         obj = pObj;
                     }
@@ -56,10 +56,10 @@
                     obj.Toast = num5;
                     break;
                 case 5:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         ToastBuffItem pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new ToastBuffItem()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new ToastBuffItem(), source);
 
                         obj = pObj;
                     }
@@ -67,10 +67,10 @@
                     obj.Type = num6;
                     break;
                 case 6:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         ToastBuffItem pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new ToastBuffItem()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new ToastBuffItem(), source);
 
                         obj = pObj;
                     }
@@ -78,10 +78,10 @@
                     obj.Time = num7;
                     break;
                 default:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         ToastBuffItem pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new ToastBuffItem()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new ToastBuffItem(), source);
 
                         obj = pObj;
                     }
@@ -91,10 +91,10 @@
             }
 
 
-            if ((object)obj == null)
+            if (obj == null)
             {
                 ToastBuffItem pObj;
-                global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new ToastBuffItem()), source);
+                global::ProtoBuf.ProtoReader.NoteObject(pObj = new ToastBuffItem(), source);
 
                 return pObj;
             }
@@ -103,8 +103,8 @@
 
         static void Write(cTask obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if (object.ReferenceEquals(((object)obj).GetType(), typeof(cTask)) == false)
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(cTask), ((object)obj).GetType());
+            if (object.ReferenceEquals(obj.GetType(), typeof(cTask)) == false)
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(cTask), obj.GetType());
 
 
 
@@ -186,10 +186,10 @@
                 switch (num)
                 {
                 case 1:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         cTask pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new cTask()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new cTask(), source);
 
                         obj = pObj;
                     }
@@ -201,10 +201,10 @@
                     }
                     break;
                 case 2:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         cTask pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new cTask()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new cTask(), source);
 
                         obj = pObj;
                     }
@@ -212,10 +212,10 @@
                     obj.Number = num2;
                     break;
                 case 3:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         cTask pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new cTask()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new cTask(), source);
 
                         obj = pObj;
                     }
@@ -223,10 +223,10 @@
                     obj.RewardID = num3;
                     break;
                 case 4:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         cTask pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new cTask()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new cTask(), source);
 
                         obj = pObj;
                     }
@@ -238,10 +238,10 @@
                     }
                     break;
                 case 5:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         cTask pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new cTask()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new cTask(), source);
 
                         obj = pObj;
                     }
@@ -249,10 +249,10 @@
                     obj.Type = num5;
                     break;
                 case 6:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         cTask pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new cTask()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new cTask(), source);
 
                         obj = pObj;
                     }
@@ -260,10 +260,10 @@
                     obj.Difficulty = num6;
                     break;
                 case 7:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         cTask pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new cTask()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new cTask(), source);
 
                         obj = pObj;
                     }
@@ -271,10 +271,10 @@
                     obj.QuickGold = num7;
                     break;
                 default:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         cTask pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new cTask()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new cTask(), source);
 
                         obj = pObj;
                     }
@@ -284,10 +284,10 @@
             }
 
 
-            if ((object)obj == null)
+            if (obj == null)
             {
                 cTask pObj;
-                global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new cTask()), source);
+                global::ProtoBuf.ProtoReader.NoteObject(pObj = new cTask(), source);
 
                 return pObj;
             }
@@ -296,8 +296,8 @@
 
         static void Write(LineupEffectInfo obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if (object.ReferenceEquals(((object)obj).GetType(), typeof(LineupEffectInfo)) == false)
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LineupEffectInfo), ((object)obj).GetType());
+            if (object.ReferenceEquals(obj.GetType(), typeof(LineupEffectInfo)) == false)
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(LineupEffectInfo), obj.GetType());
 
 
 
@@ -332,7 +332,7 @@
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)pEnum1);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, pEnum1);
                         break;
                     }
                 }
@@ -359,7 +359,7 @@
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)pEnum2);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, pEnum2);
                         break;
                     }
                 }
@@ -397,7 +397,7 @@
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                         break;
                     default:
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)pEnum3);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, pEnum3);
                         break;
                     }
                 }
@@ -465,10 +465,10 @@
                 switch (num)
                 {
                 case 1:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         LineupEffectInfo pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new LineupEffectInfo()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new LineupEffectInfo(), source);
 
                         obj = pObj;
                     }
@@ -476,10 +476,10 @@
                     obj.ID = num2;
                     break;
                 case 2:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         LineupEffectInfo pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new LineupEffectInfo()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new LineupEffectInfo(), source);
 
                         obj = pObj;
                     }
@@ -508,10 +508,10 @@
                     obj.Type = val1;
                     break;
                 case 3:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         LineupEffectInfo pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new LineupEffectInfo()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new LineupEffectInfo(), source);
 
                         obj = pObj;
                     }
@@ -540,10 +540,10 @@
                     obj.Site = val2;
                     break;
                 case 4:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         LineupEffectInfo pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new LineupEffectInfo()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new LineupEffectInfo(), source);
 
                         obj = pObj;
                     }
@@ -551,10 +551,10 @@
                     obj.Num = num5;
                     break;
                 case 5:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         LineupEffectInfo pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new LineupEffectInfo()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new LineupEffectInfo(), source);
 
                         obj = pObj;
                     }
@@ -566,10 +566,10 @@
                     }
                     break;
                 case 6:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         LineupEffectInfo pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new LineupEffectInfo()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new LineupEffectInfo(), source);
 
                         obj = pObj;
                     }
@@ -587,10 +587,10 @@
                     obj.Target = val3;
                     break;
                 case 7:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         LineupEffectInfo pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new LineupEffectInfo()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new LineupEffectInfo(), source);
 
                         obj = pObj;
                     }
@@ -598,10 +598,10 @@
                     obj.ATN = num8;
                     break;
                 case 8:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         LineupEffectInfo pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new LineupEffectInfo()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new LineupEffectInfo(), source);
 
                         obj = pObj;
                     }
@@ -609,10 +609,10 @@
                     obj.DEF = num9;
                     break;
                 case 9:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         LineupEffectInfo pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new LineupEffectInfo()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new LineupEffectInfo(), source);
 
                         obj = pObj;
                     }
@@ -620,10 +620,10 @@
                     obj.AHP = num10;
                     break;
                 case 10:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         LineupEffectInfo pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new LineupEffectInfo()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new LineupEffectInfo(), source);
 
                         obj = pObj;
                     }
@@ -635,10 +635,10 @@
                     }
                     break;
                 case 11:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         LineupEffectInfo pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new LineupEffectInfo()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new LineupEffectInfo(), source);
 
                         obj = pObj;
                     }
@@ -650,10 +650,10 @@
                     }
                     break;
                 default:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         LineupEffectInfo pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new LineupEffectInfo()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new LineupEffectInfo(), source);
 
                         obj = pObj;
                     }
@@ -663,10 +663,10 @@
             }
 
 
-            if ((object)obj == null)
+            if (obj == null)
             {
                 LineupEffectInfo pObj;
-                global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new LineupEffectInfo()), source);
+                global::ProtoBuf.ProtoReader.NoteObject(pObj = new LineupEffectInfo(), source);
 
                 return pObj;
             }
@@ -685,7 +685,7 @@
 
 
             var pDict = obj.Value;
-            if ((object)pDict != null)
+            if (pDict != null)
             {
                 pDict = obj.Value;
                 using (var items =
@@ -724,7 +724,7 @@
                     break;
                 case 2:
                     var pDict2 = pDict1;
-                    if ((object)pDict1 == null)
+                    if (pDict1 == null)
                     {
                         pDict1 = new global::System.Collections.Generic.Dictionary<int, OneStageInfo>();
                     }
@@ -740,7 +740,7 @@
                         ((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<int, OneStageInfo>>)pDict1).Add(pItem);
                     } while (source.TryReadFieldHeader(num3));
 
-                    var local = object.ReferenceEquals((object)pDict2, (object)pDict1) ? null : pDict1;
+                    var local = object.ReferenceEquals(pDict2, pDict1) ? null : pDict1;
                     if (local != null)
                     {
                         pDict1 = local;
@@ -760,8 +760,8 @@
 
         static void Write(StreakBuffItem obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if (object.ReferenceEquals(((object)obj).GetType(), typeof(StreakBuffItem)) == false)
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(StreakBuffItem), ((object)obj).GetType());
+            if (object.ReferenceEquals(obj.GetType(), typeof(StreakBuffItem)) == false)
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(StreakBuffItem), obj.GetType());
 
 
 
@@ -814,10 +814,10 @@
                 switch (num)
                 {
                 case 1:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         StreakBuffItem pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new StreakBuffItem()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new StreakBuffItem(), source);
 
                         obj = pObj;
                     }
@@ -825,10 +825,10 @@
                     obj.ID = num2;
                     break;
                 case 2:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         StreakBuffItem pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new StreakBuffItem()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new StreakBuffItem(), source);
 
                         obj = pObj;
                     }
@@ -839,10 +839,10 @@
                     }
                     break;
                 case 3:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         StreakBuffItem pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new StreakBuffItem()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new StreakBuffItem(), source);
 
                         obj = pObj;
                     }
@@ -850,10 +850,10 @@
                     obj.Attr = num4;
                     break;
                 case 4:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         StreakBuffItem pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new StreakBuffItem()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new StreakBuffItem(), source);
 
                         obj = pObj;
                     }
@@ -861,10 +861,10 @@
                     obj.Time = num5;
                     break;
                 default:
-                    if ((object)obj == null)
+                    if (obj == null)
                     {
                         StreakBuffItem pObj;
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new StreakBuffItem()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(pObj = new StreakBuffItem(), source);
 
                         obj = pObj;
                     }
@@ -873,10 +873,10 @@
                 }
             }
 
-            if ((object)obj == null)
+            if (obj == null)
             {
                 StreakBuffItem pObj;
-                global::ProtoBuf.ProtoReader.NoteObject((object)(pObj = new StreakBuffItem()), source);
+                global::ProtoBuf.ProtoReader.NoteObject(pObj = new StreakBuffItem(), source);
 
                 return pObj;
             }
@@ -885,8 +885,8 @@
 
         static void Write(VipInfo obj, global::ProtoBuf.ProtoWriter dest)
         {
-            if (object.ReferenceEquals(((object)obj).GetType(), typeof(VipInfo)) == false)
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VipInfo), ((object)obj).GetType());
+            if (object.ReferenceEquals(obj.GetType(), typeof(VipInfo)) == false)
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VipInfo), obj.GetType());
 
 
 

@@ -34,7 +34,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
       foreach (KeyValuePair<int, int> keyValuePair in expConfig)
       {
         ProtoWriter.WriteFieldHeader(4, WireType.String, w);
-        SubItemToken token = ProtoWriter.StartSubItem((object) null, w);
+        SubItemToken token = ProtoWriter.StartSubItem(null, w);
         MyGameInfoSerializer.Write(keyValuePair, w);
         ProtoWriter.EndSubItem(token, w);
       }
@@ -45,7 +45,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
       foreach (KeyValuePair<int, int> keyValuePair in numConfig)
       {
         ProtoWriter.WriteFieldHeader(5, WireType.String, w);
-        SubItemToken token = ProtoWriter.StartSubItem((object) null, w);
+        SubItemToken token = ProtoWriter.StartSubItem(null, w);
         MyGameInfoSerializer.Write(keyValuePair, w);
         ProtoWriter.EndSubItem(token, w);
       }
@@ -62,7 +62,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
       foreach (KeyValuePair<int, int> keyValuePair in postSlot)
       {
         ProtoWriter.WriteFieldHeader(7, WireType.String, w);
-        SubItemToken token = ProtoWriter.StartSubItem((object) null, w);
+        SubItemToken token = ProtoWriter.StartSubItem(null, w);
         MyGameInfoSerializer.Write(keyValuePair, w);
         ProtoWriter.EndSubItem(token, w);
       }
@@ -85,7 +85,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
       foreach (KeyValuePair<int, UnionMissionInfo> keyValuePair in missionConfig)
       {
         ProtoWriter.WriteFieldHeader(13, WireType.String, w);
-        SubItemToken token = ProtoWriter.StartSubItem((object) null, w);
+        SubItemToken token = ProtoWriter.StartSubItem(null, w);
         MyGameInfoSerializer.Write(keyValuePair, w);
         ProtoWriter.EndSubItem(token, w);
       }
@@ -96,7 +96,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
       foreach (KeyValuePair<int, UnionBuffInfo> keyValuePair in buffConfig)
       {
         ProtoWriter.WriteFieldHeader(14, WireType.String, w);
-        SubItemToken token = ProtoWriter.StartSubItem((object) null, w);
+        SubItemToken token = ProtoWriter.StartSubItem(null, w);
         MyGameInfoSerializer.Write(keyValuePair, w);
         ProtoWriter.EndSubItem(token, w);
       }
@@ -107,7 +107,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
       foreach (KeyValuePair<int, UnionPositionInfo> keyValuePair in unionPosition)
       {
         ProtoWriter.WriteFieldHeader(21, WireType.String, w);
-        SubItemToken token = ProtoWriter.StartSubItem((object) null, w);
+        SubItemToken token = ProtoWriter.StartSubItem(null, w);
         MyGameInfoSerializer.Write(keyValuePair, w);
         ProtoWriter.EndSubItem(token, w);
       }
@@ -116,7 +116,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
     if (templeConfig != null)
     {
       ProtoWriter.WriteFieldHeader(31, WireType.String, w);
-      SubItemToken token = ProtoWriter.StartSubItem((object) templeConfig, w);
+      SubItemToken token = ProtoWriter.StartSubItem(templeConfig, w);
       MyGameInfoSerializer.Write(templeConfig, w);
       ProtoWriter.EndSubItem(token, w);
     }
@@ -130,7 +130,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
     if (warConfig != null)
     {
       ProtoWriter.WriteFieldHeader(101, WireType.String, w);
-      SubItemToken token = ProtoWriter.StartSubItem((object) warConfig, w);
+      SubItemToken token = ProtoWriter.StartSubItem(warConfig, w);
       MyGameInfoSerializer.Write(warConfig, w);
       ProtoWriter.EndSubItem(token, w);
     }
@@ -152,7 +152,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
       foreach (KeyValuePair<string, int> keyValuePair in refreshCost1)
       {
         ProtoWriter.WriteFieldHeader(112, WireType.String, w);
-        SubItemToken token = ProtoWriter.StartSubItem((object) null, w);
+        SubItemToken token = ProtoWriter.StartSubItem(null, w);
         MyGameInfoSerializer.Write(keyValuePair, w);
         ProtoWriter.EndSubItem(token, w);
       }
@@ -163,7 +163,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
       foreach (KeyValuePair<string, int> keyValuePair in refreshCost2)
       {
         ProtoWriter.WriteFieldHeader(113, WireType.String, w);
-        SubItemToken token = ProtoWriter.StartSubItem((object) null, w);
+        SubItemToken token = ProtoWriter.StartSubItem(null, w);
         MyGameInfoSerializer.Write(keyValuePair, w);
         ProtoWriter.EndSubItem(token, w);
       }
@@ -180,7 +180,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
       foreach (KeyValuePair<int, int> keyValuePair in card3)
       {
         ProtoWriter.WriteFieldHeader(200, WireType.String, w);
-        SubItemToken token = ProtoWriter.StartSubItem((object) null, w);
+        SubItemToken token = ProtoWriter.StartSubItem(null, w);
         MyGameInfoSerializer.Write(keyValuePair, w);
         ProtoWriter.EndSubItem(token, w);
       }
@@ -191,7 +191,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
     foreach (KeyValuePair<int, int> keyValuePair in card4)
     {
       ProtoWriter.WriteFieldHeader(201, WireType.String, w);
-      SubItemToken token = ProtoWriter.StartSubItem((object) null, w);
+      SubItemToken token = ProtoWriter.StartSubItem(null, w);
       MyGameInfoSerializer.Write(keyValuePair, w);
       ProtoWriter.EndSubItem(token, w);
     }
@@ -247,13 +247,13 @@ public sealed partial class MyGameInfoSerializer : TypeModel
                                                 if (num1 != 201)
                                                 {
                                                   if (uC == null)
-                                                    ProtoReader.NoteObject((object) (uC = new UnionConfig()), r);
+                                                    ProtoReader.NoteObject(uC = new UnionConfig(), r);
                                                   r.SkipField();
                                                 }
                                                 else
                                                 {
                                                   if (uC == null)
-                                                    ProtoReader.NoteObject((object) (uC = new UnionConfig()), r);
+                                                    ProtoReader.NoteObject(uC = new UnionConfig(), r);
                                                   Dictionary<int, int> dictionary1;
                                                   Dictionary<int, int> dictionary2 = dictionary1 = uC.Card4;
                                                   if (dictionary1 == null)
@@ -281,7 +281,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
                                               else
                                               {
                                                 if (uC == null)
-                                                  ProtoReader.NoteObject((object) (uC = new UnionConfig()), r);
+                                                  ProtoReader.NoteObject(uC = new UnionConfig(), r);
                                                 Dictionary<int, int> dictionary1;
                                                 Dictionary<int, int> dictionary2 = dictionary1 = uC.Card3;
                                                 if (dictionary1 == null)
@@ -309,7 +309,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
                                             else
                                             {
                                               if (uC == null)
-                                                ProtoReader.NoteObject((object) (uC = new UnionConfig()), r);
+                                                ProtoReader.NoteObject(uC = new UnionConfig(), r);
                                               int num2 = r.ReadInt32();
                                               uC.Cost = num2;
                                             }
@@ -317,7 +317,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
                                           else
                                           {
                                             if (uC == null)
-                                              ProtoReader.NoteObject((object) (uC = new UnionConfig()), r);
+                                              ProtoReader.NoteObject(uC = new UnionConfig(), r);
                                             Dictionary<string, int> dictionary1;
                                             Dictionary<string, int> dictionary2 = dictionary1 = uC.RefreshCost2;
                                             if (dictionary1 == null)
@@ -345,7 +345,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
                                         else
                                         {
                                           if (uC == null)
-                                            ProtoReader.NoteObject((object) (uC = new UnionConfig()), r);
+                                            ProtoReader.NoteObject(uC = new UnionConfig(), r);
                                           Dictionary<string, int> dictionary1;
                                           Dictionary<string, int> dictionary2 = dictionary1 = uC.RefreshCost1;
                                           if (dictionary1 == null)
@@ -373,7 +373,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
                                       else
                                       {
                                         if (uC == null)
-                                          ProtoReader.NoteObject((object) (uC = new UnionConfig()), r);
+                                          ProtoReader.NoteObject(uC = new UnionConfig(), r);
                                         int num2 = r.ReadInt32();
                                         uC.HunshiCost2 = num2;
                                       }
@@ -381,7 +381,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
                                     else
                                     {
                                       if (uC == null)
-                                        ProtoReader.NoteObject((object) (uC = new UnionConfig()), r);
+                                        ProtoReader.NoteObject(uC = new UnionConfig(), r);
                                       int num2 = r.ReadInt32();
                                       uC.HunshiCost1 = num2;
                                     }
@@ -389,7 +389,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
                                   else
                                   {
                                     if (uC == null)
-                                      ProtoReader.NoteObject((object) (uC = new UnionConfig()), r);
+                                      ProtoReader.NoteObject(uC = new UnionConfig(), r);
                                     SubItemToken token = ProtoReader.StartSubItem(r);
                                     WarConfig warConfig = MyGameInfoSerializer.Read(uC.WarConfig, r);
                                     ProtoReader.EndSubItem(token, r);
@@ -402,7 +402,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
                                 else
                                 {
                                   if (uC == null)
-                                    ProtoReader.NoteObject((object) (uC = new UnionConfig()), r);
+                                    ProtoReader.NoteObject(uC = new UnionConfig(), r);
                                   int num2 = r.ReadInt32();
                                   uC.YuanBaoForBattle = num2;
                                 }
@@ -410,7 +410,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
                               else
                               {
                                 if (uC == null)
-                                  ProtoReader.NoteObject((object) (uC = new UnionConfig()), r);
+                                  ProtoReader.NoteObject(uC = new UnionConfig(), r);
                                 SubItemToken token = ProtoReader.StartSubItem(r);
                                 UnionTempleInfo unionTempleInfo = MyGameInfoSerializer.Read(uC.TempleConfig, r);
                                 ProtoReader.EndSubItem(token, r);
@@ -423,7 +423,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
                             else
                             {
                               if (uC == null)
-                                ProtoReader.NoteObject((object) (uC = new UnionConfig()), r);
+                                ProtoReader.NoteObject(uC = new UnionConfig(), r);
                               Dictionary<int, UnionPositionInfo> dictionary1;
                               Dictionary<int, UnionPositionInfo> dictionary2 = dictionary1 = uC.UnionPosition;
                               if (dictionary1 == null)
@@ -451,7 +451,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
                           else
                           {
                             if (uC == null)
-                              ProtoReader.NoteObject((object) (uC = new UnionConfig()), r);
+                              ProtoReader.NoteObject(uC = new UnionConfig(), r);
                             Dictionary<int, UnionBuffInfo> dictionary1;
                             Dictionary<int, UnionBuffInfo> dictionary2 = dictionary1 = uC.BuffConfig;
                             if (dictionary1 == null)
@@ -477,7 +477,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
                         else
                         {
                           if (uC == null)
-                            ProtoReader.NoteObject((object) (uC = new UnionConfig()), r);
+                            ProtoReader.NoteObject(uC = new UnionConfig(), r);
                           Dictionary<int, UnionMissionInfo> dictionary1;
                           Dictionary<int, UnionMissionInfo> dictionary2 = dictionary1 = uC.MissionConfig;
                           if (dictionary1 == null)
@@ -505,7 +505,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
                       else
                       {
                         if (uC == null)
-                          ProtoReader.NoteObject((object) (uC = new UnionConfig()), r);
+                          ProtoReader.NoteObject(uC = new UnionConfig(), r);
                         int num2 = r.ReadInt32();
                         uC.ReMissionGet = num2;
                       }
@@ -513,7 +513,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
                     else
                     {
                       if (uC == null)
-                        ProtoReader.NoteObject((object) (uC = new UnionConfig()), r);
+                        ProtoReader.NoteObject(uC = new UnionConfig(), r);
                       int num2 = r.ReadInt32();
                       uC.ReMissionCost = num2;
                     }
@@ -521,7 +521,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
                   else
                   {
                     if (uC == null)
-                      ProtoReader.NoteObject((object) (uC = new UnionConfig()), r);
+                      ProtoReader.NoteObject(uC = new UnionConfig(), r);
                     Dictionary<int, int> dictionary1;
                     Dictionary<int, int> dictionary2 = dictionary1 = uC.PostSlot;
                     if (dictionary1 == null)
@@ -549,7 +549,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
                 else
                 {
                   if (uC == null)
-                    ProtoReader.NoteObject((object) (uC = new UnionConfig()), r);
+                    ProtoReader.NoteObject(uC = new UnionConfig(), r);
                   int num2 = r.ReadInt32();
                   uC.LevelMax = num2;
                 }
@@ -557,7 +557,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
               else
               {
                 if (uC == null)
-                  ProtoReader.NoteObject((object) (uC = new UnionConfig()), r);
+                  ProtoReader.NoteObject(uC = new UnionConfig(), r);
                 Dictionary<int, int> dictionary1;
                 Dictionary<int, int> dictionary2 = dictionary1 = uC.NumConfig;
                 if (dictionary1 == null)
@@ -585,7 +585,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
             else
             {
               if (uC == null)
-                ProtoReader.NoteObject((object) (uC = new UnionConfig()), r);
+                ProtoReader.NoteObject(uC = new UnionConfig(), r);
               Dictionary<int, int> dictionary1;
               Dictionary<int, int> dictionary2 = dictionary1 = uC.ExpConfig;
               if (dictionary1 == null)
@@ -613,7 +613,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
           else
           {
             if (uC == null)
-              ProtoReader.NoteObject((object) (uC = new UnionConfig()), r);
+              ProtoReader.NoteObject(uC = new UnionConfig(), r);
             int num2 = r.ReadInt32();
             uC.YinLiangCost = num2;
           }
@@ -621,7 +621,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
         else
         {
           if (uC == null)
-            ProtoReader.NoteObject((object) (uC = new UnionConfig()), r);
+            ProtoReader.NoteObject(uC = new UnionConfig(), r);
           int num2 = r.ReadInt32();
           uC.YuanBaoCost = num2;
         }
@@ -629,13 +629,13 @@ public sealed partial class MyGameInfoSerializer : TypeModel
       else
       {
         if (uC == null)
-          ProtoReader.NoteObject((object) (uC = new UnionConfig()), r);
+          ProtoReader.NoteObject(uC = new UnionConfig(), r);
         int num2 = r.ReadInt32();
         uC.LevelThreshold = num2;
       }
     }
     if (uC == null)
-      ProtoReader.NoteObject((object) (uC = new UnionConfig()), r);
+      ProtoReader.NoteObject(uC = new UnionConfig(), r);
     return uC;
   }
 
@@ -649,7 +649,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
       foreach (KeyValuePair<int, XiLianCost> keyValuePair in cost)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, w);
-        SubItemToken token = ProtoWriter.StartSubItem((object) null, w);
+        SubItemToken token = ProtoWriter.StartSubItem(null, w);
         MyGameInfoSerializer.Write(keyValuePair, w);
         ProtoWriter.EndSubItem(token, w);
       }
@@ -666,7 +666,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
       foreach (KeyValuePair<int, YanMoLimit> keyValuePair in yanMoConfig)
       {
         ProtoWriter.WriteFieldHeader(3, WireType.String, w);
-        SubItemToken token = ProtoWriter.StartSubItem((object) null, w);
+        SubItemToken token = ProtoWriter.StartSubItem(null, w);
         MyGameInfoSerializer.Write(keyValuePair, w);
         ProtoWriter.EndSubItem(token, w);
       }
@@ -677,7 +677,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
     foreach (KeyValuePair<int, XiLianExpInfo> keyValuePair in expConfig)
     {
       ProtoWriter.WriteFieldHeader(4, WireType.String, w);
-      SubItemToken token = ProtoWriter.StartSubItem((object) null, w);
+      SubItemToken token = ProtoWriter.StartSubItem(null, w);
       MyGameInfoSerializer.Write(keyValuePair, w);
       ProtoWriter.EndSubItem(token, w);
     }

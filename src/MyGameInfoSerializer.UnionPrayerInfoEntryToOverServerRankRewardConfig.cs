@@ -56,7 +56,7 @@ public sealed partial class MyGameInfoSerializer : global::ProtoBuf.Meta.TypeMod
 
     private static void Write(global::WarBuffInfo obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(global::WarBuffInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::WarBuffInfo), obj.GetType());
+        if(obj.GetType() != typeof(global::WarBuffInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::WarBuffInfo), obj.GetType());
         {
             int value = obj.Cost;
             if(value!=default(int))
@@ -115,7 +115,7 @@ public sealed partial class MyGameInfoSerializer : global::ProtoBuf.Meta.TypeMod
 
     private static void Write(global::XiLianCost obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(global::XiLianCost)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::XiLianCost), obj.GetType());
+        if(obj.GetType() != typeof(global::XiLianCost)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::XiLianCost), obj.GetType());
         {
             int value = obj.Gold;
             if(value!=default(int))
@@ -162,7 +162,7 @@ public sealed partial class MyGameInfoSerializer : global::ProtoBuf.Meta.TypeMod
 
     private static void Write(global::YanMoLimit obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(global::YanMoLimit)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::YanMoLimit), obj.GetType());
+        if(obj.GetType() != typeof(global::YanMoLimit)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::YanMoLimit), obj.GetType());
         {
             int value = obj.useMax;
             if(value!=default(int))
@@ -209,7 +209,7 @@ public sealed partial class MyGameInfoSerializer : global::ProtoBuf.Meta.TypeMod
 
     private static void Write(global::XiLianExpInfo obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(global::XiLianExpInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::XiLianExpInfo), obj.GetType());
+        if(obj.GetType() != typeof(global::XiLianExpInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::XiLianExpInfo), obj.GetType());
         {
             int value = obj.needExp;
             if(value!=default(int))
@@ -256,7 +256,7 @@ public sealed partial class MyGameInfoSerializer : global::ProtoBuf.Meta.TypeMod
 
     private static void Write(global::YunLiangCar obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(global::YunLiangCar)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::YunLiangCar), obj.GetType());
+        if(obj.GetType() != typeof(global::YunLiangCar)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::YunLiangCar), obj.GetType());
         {
             int value = obj.Type;
             if(value!=default(int))
@@ -430,7 +430,7 @@ public sealed partial class MyGameInfoSerializer : global::ProtoBuf.Meta.TypeMod
 
     private static void Write(global::YunLiangRewardConfig obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(global::YunLiangRewardConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::YunLiangRewardConfig), obj.GetType());
+        if(obj.GetType() != typeof(global::YunLiangRewardConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::YunLiangRewardConfig), obj.GetType());
         {
             global::bagReward value = obj.Reward;
             if(value!=null)
@@ -500,7 +500,7 @@ public sealed partial class MyGameInfoSerializer : global::ProtoBuf.Meta.TypeMod
 
     private static void Write(global::BigBossBuffConfig obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(global::BigBossBuffConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BigBossBuffConfig), obj.GetType());
+        if(obj.GetType() != typeof(global::BigBossBuffConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BigBossBuffConfig), obj.GetType());
         {
             int value = obj.Index;
             if(value!=default(int))
@@ -559,7 +559,7 @@ public sealed partial class MyGameInfoSerializer : global::ProtoBuf.Meta.TypeMod
 
     private static void Write(global::LiLianConfig obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(global::LiLianConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LiLianConfig), obj.GetType());
+        if(obj.GetType() != typeof(global::LiLianConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LiLianConfig), obj.GetType());
         {
             int value = obj.Cost;
             if(value!=default(int))
@@ -618,7 +618,7 @@ public sealed partial class MyGameInfoSerializer : global::ProtoBuf.Meta.TypeMod
 
     private static void Write(global::OverServerRewardConfig obj, global::ProtoBuf.ProtoWriter writer)
     {
-         if((object)obj.GetType() != typeof(global::OverServerRewardConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::OverServerRewardConfig), obj.GetType());
+         if(obj.GetType() != typeof(global::OverServerRewardConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::OverServerRewardConfig), obj.GetType());
         {
             int value = obj.ID;
             if(value!=default(int))
@@ -687,7 +687,7 @@ public sealed partial class MyGameInfoSerializer : global::ProtoBuf.Meta.TypeMod
 
     private static void Write(global::OverServerRankRewardConfig obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != typeof(global::OverServerRankRewardConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::OverServerRankRewardConfig), obj.GetType());
+        if(obj.GetType() != typeof(global::OverServerRankRewardConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::OverServerRankRewardConfig), obj.GetType());
         {
             global::System.String value = obj.Condition;
             if(value!=null)

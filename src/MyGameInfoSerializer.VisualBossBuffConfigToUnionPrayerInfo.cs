@@ -5,9 +5,9 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 {
     private static void Write(VisualBossBuffConfig obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(VisualBossBuffConfig))
+        if (obj.GetType() != typeof(VisualBossBuffConfig))
         {
-            ThrowUnexpectedSubtype(typeof(VisualBossBuffConfig), ((object)obj).GetType());
+            ThrowUnexpectedSubtype(typeof(VisualBossBuffConfig), obj.GetType());
         }
 
         int tmp1 = obj.Index;
@@ -101,9 +101,9 @@ public sealed partial class MyGameInfoSerializer : TypeModel
     }
     private static void Write(TalentOrgInfo obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(TalentOrgInfo))
+        if (obj.GetType() != typeof(TalentOrgInfo))
         {
-            ThrowUnexpectedSubtype(typeof(TalentOrgInfo), ((object)obj).GetType());
+            ThrowUnexpectedSubtype(typeof(TalentOrgInfo), obj.GetType());
         }
 
         float tmp1 = obj.Value;
@@ -330,9 +330,9 @@ public sealed partial class MyGameInfoSerializer : TypeModel
     }
     private static void Write(NoviceReward obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(NoviceReward))
+        if (obj.GetType() != typeof(NoviceReward))
         {
-            ThrowUnexpectedSubtype(typeof(NoviceReward), ((object)obj).GetType());
+            ThrowUnexpectedSubtype(typeof(NoviceReward), obj.GetType());
         }
 
         int tmp1 = obj.CardID;
@@ -473,9 +473,9 @@ public sealed partial class MyGameInfoSerializer : TypeModel
     }
     private static void Write(NoviceCondition obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(NoviceCondition))
+        if (obj.GetType() != typeof(NoviceCondition))
         {
-            ThrowUnexpectedSubtype(typeof(NoviceCondition), ((object)obj).GetType());
+            ThrowUnexpectedSubtype(typeof(NoviceCondition), obj.GetType());
         }
 
         string tmp1 = obj.Name;
@@ -572,9 +572,9 @@ public sealed partial class MyGameInfoSerializer : TypeModel
     }
     private static void Write(YuanCardRange obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(YuanCardRange))
+        if (obj.GetType() != typeof(YuanCardRange))
         {
-            ThrowUnexpectedSubtype(typeof(YuanCardRange), ((object)obj).GetType());
+            ThrowUnexpectedSubtype(typeof(YuanCardRange), obj.GetType());
         }
 
         int tmp1 = obj.Type;
@@ -647,7 +647,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
                     }
                     while (source.TryReadFieldHeader(field));
                     
-                    if ((object)origDic != (object)tmpDic) obj.Params = tmpDic;
+                    if (origDic != tmpDic) obj.Params = tmpDic;
 
                     continue;
                 }
@@ -677,9 +677,9 @@ public sealed partial class MyGameInfoSerializer : TypeModel
     }
     private static void Write(UnionPrayerInfo obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(UnionPrayerInfo))
+        if (obj.GetType() != typeof(UnionPrayerInfo))
         {
-            ThrowUnexpectedSubtype(typeof(UnionPrayerInfo), ((object)obj).GetType());
+            ThrowUnexpectedSubtype(typeof(UnionPrayerInfo), obj.GetType());
         }
 
         int tmp1 = obj.ID;

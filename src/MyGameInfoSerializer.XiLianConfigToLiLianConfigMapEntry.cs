@@ -35,10 +35,10 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 					SubItemToken token3 = ProtoReader.StartSubItem(reader);
 					global::System.Collections.Generic.KeyValuePair<int, XiLianCost> item2 = Read(item, reader);
 					ProtoReader.EndSubItem(token3, reader);
-					((ICollection<KeyValuePair<int, XiLianCost>>)(object)dictionary).Add(item2);
+					((ICollection<KeyValuePair<int, XiLianCost>>)dictionary).Add(item2);
 				}
 				while (reader.TryReadFieldHeader(num));
-				Dictionary<int, XiLianCost> dictionary2 = ((oldVal != (object)cost) ? cost : null);
+				Dictionary<int, XiLianCost> dictionary2 = ((oldVal != cost) ? cost : null);
 				if (dictionary2 != null)
 				{
 					obj2.Cost = dictionary2;
@@ -81,10 +81,10 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 					SubItemToken token3 = ProtoReader.StartSubItem(reader);
 					global::System.Collections.Generic.KeyValuePair<int, YanMoLimit> item4 = Read(item3, reader);
 					ProtoReader.EndSubItem(token3, reader);
-					((ICollection<KeyValuePair<int, YanMoLimit>>)(object)dictionary3).Add(item4);
+					((ICollection<KeyValuePair<int, YanMoLimit>>)dictionary3).Add(item4);
 				}
 				while (reader.TryReadFieldHeader(num));
-				Dictionary<int, YanMoLimit> dictionary4 = ((oldVal2 != (object)yanMoConfig) ? yanMoConfig : null);
+				Dictionary<int, YanMoLimit> dictionary4 = ((oldVal2 != yanMoConfig) ? yanMoConfig : null);
 				if (dictionary4 != null)
 				{
 					obj5.YanMoConfig = dictionary4;
@@ -114,10 +114,10 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 					SubItemToken token3 = ProtoReader.StartSubItem(reader);
 					global::System.Collections.Generic.KeyValuePair<int, XiLianExpInfo> item6 = Read(item5, reader);
 					ProtoReader.EndSubItem(token3, reader);
-					((ICollection<KeyValuePair<int, XiLianExpInfo>>)(object)dictionary5).Add(item6);
+					((ICollection<KeyValuePair<int, XiLianExpInfo>>)dictionary5).Add(item6);
 				}
 				while (reader.TryReadFieldHeader(num));
-				Dictionary<int, XiLianExpInfo> dictionary6 = ((oldVal3 != (object)expConfig) ? expConfig : null);
+				Dictionary<int, XiLianExpInfo> dictionary6 = ((oldVal3 != expConfig) ? expConfig : null);
 				if (dictionary6 != null)
 				{
 					obj6.ExpConfig = dictionary6;
@@ -191,9 +191,9 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 
 	private static void Write(YunLiangConfig obj, ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(YunLiangConfig))
+		if (obj.GetType() != typeof(YunLiangConfig))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(YunLiangConfig), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(YunLiangConfig), obj.GetType());
 		}
 		int wuGuiBanYun = obj.WuGuiBanYun;
 		if (wuGuiBanYun != 0)
@@ -337,10 +337,10 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 					SubItemToken token3 = ProtoReader.StartSubItem(reader);
 					global::System.Collections.Generic.KeyValuePair<int, YunLiangCar> item2 = Read(item, reader);
 					ProtoReader.EndSubItem(token3, reader);
-					((ICollection<KeyValuePair<int, YunLiangCar>>)(object)dictionary).Add(item2);
+					((ICollection<KeyValuePair<int, YunLiangCar>>)dictionary).Add(item2);
 				}
 				while (reader.TryReadFieldHeader(num));
-				Dictionary<int, YunLiangCar> dictionary2 = ((oldVal != (object)car) ? car : null);
+				Dictionary<int, YunLiangCar> dictionary2 = ((oldVal != car) ? car : null);
 				if (dictionary2 != null)
 				{
 					obj4.Car = dictionary2;
@@ -370,10 +370,10 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 					SubItemToken token3 = ProtoReader.StartSubItem(reader);
 					global::System.Collections.Generic.KeyValuePair<int, YunLiangRewardConfig> item4 = Read(item3, reader);
 					ProtoReader.EndSubItem(token3, reader);
-					((ICollection<KeyValuePair<int, YunLiangRewardConfig>>)(object)dictionary3).Add(item4);
+					((ICollection<KeyValuePair<int, YunLiangRewardConfig>>)dictionary3).Add(item4);
 				}
 				while (reader.TryReadFieldHeader(num));
-				Dictionary<int, YunLiangRewardConfig> dictionary4 = ((oldVal2 != (object)ziZhongReward) ? ziZhongReward : null);
+				Dictionary<int, YunLiangRewardConfig> dictionary4 = ((oldVal2 != ziZhongReward) ? ziZhongReward : null);
 				if (dictionary4 != null)
 				{
 					obj5.ZiZhongReward = dictionary4;
@@ -442,10 +442,10 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 					SubItemToken token3 = ProtoReader.StartSubItem(reader);
 					global::System.Collections.Generic.KeyValuePair<int, Dictionary<int, int>> item6 = Read(item5, reader);
 					ProtoReader.EndSubItem(token3, reader);
-					((ICollection<KeyValuePair<int, Dictionary<int, int>>>)(object)dictionary5).Add(item6);
+					((ICollection<KeyValuePair<int, Dictionary<int, int>>>)dictionary5).Add(item6);
 				}
 				while (reader.TryReadFieldHeader(num));
-				Dictionary<int, Dictionary<int, int>> dictionary6 = ((oldVal3 != (object)stageReward) ? stageReward : null);
+				Dictionary<int, Dictionary<int, int>> dictionary6 = ((oldVal3 != stageReward) ? stageReward : null);
 				if (dictionary6 != null)
 				{
 					obj9.StageReward = dictionary6;
@@ -558,9 +558,9 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 
 	private static void Write(BigBossGameConfig obj, ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(BigBossGameConfig))
+		if (obj.GetType() != typeof(BigBossGameConfig))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(BigBossGameConfig), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(BigBossGameConfig), obj.GetType());
 		}
 		int startTime = obj.StartTime;
 		if (startTime != 0)
@@ -675,10 +675,10 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					global::System.Collections.Generic.KeyValuePair<int, BigBossBuffConfig> item2 = Read(item, reader);
 					ProtoReader.EndSubItem(token, reader);
-					((ICollection<KeyValuePair<int, BigBossBuffConfig>>)(object)dictionary).Add(item2);
+					((ICollection<KeyValuePair<int, BigBossBuffConfig>>)dictionary).Add(item2);
 				}
 				while (reader.TryReadFieldHeader(num));
-				Dictionary<int, BigBossBuffConfig> dictionary2 = ((oldVal != (object)buffs) ? buffs : null);
+				Dictionary<int, BigBossBuffConfig> dictionary2 = ((oldVal != buffs) ? buffs : null);
 				if (dictionary2 != null)
 				{
 					obj5.Buffs = dictionary2;
@@ -775,10 +775,10 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					global::System.Collections.Generic.KeyValuePair<int, LiLianConfig> item2 = Read(item, source);
 					ProtoReader.EndSubItem(token, source);
-					((ICollection<KeyValuePair<int, LiLianConfig>>)(object)dictionary2).Add(item2);
+					((ICollection<KeyValuePair<int, LiLianConfig>>)dictionary2).Add(item2);
 				}
 				while (source.TryReadFieldHeader(num2));
-				global::System.Collections.Generic.Dictionary<int, LiLianConfig> dictionary3 = ((dictionary != (object)value) ? value : null);
+				global::System.Collections.Generic.Dictionary<int, LiLianConfig> dictionary3 = ((dictionary != value) ? value : null);
 				if (dictionary3 != null)
 				{
 					value = dictionary3;
