@@ -224,40 +224,39 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 	private static void Write(KeyValuePair<int, UnionMissionInfo> item, ProtoWriter dest)
     { 
  
-        int  xUserTask = item.Key;
+        int  key = item.Key;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(xUserTask ,dest);
-        UnionMissionInfo xUserTask1 = item.Value;
-        if (xUserTask1 != null) { 
+			ProtoWriter.WriteInt32(key ,dest);
+        UnionMissionInfo unionMissionInfo = item.Value;
+        if (unionMissionInfo != null) { 
  
  					ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                     {
-						SubItemToken xUserTask2 = ProtoWriter.StartSubItem(xUserTask1, dest);
-						MyGameInfoSerializer.Write(xUserTask1, dest);
-						ProtoWriter.EndSubItem(xUserTask2, dest);
+						SubItemToken token = ProtoWriter.StartSubItem(unionMissionInfo, dest);
+						MyGameInfoSerializer.Write(unionMissionInfo, dest);
+						ProtoWriter.EndSubItem(token, dest);
 					}
 		}
     }
 	private static KeyValuePair<int, UnionMissionInfo> Read(KeyValuePair<int, UnionMissionInfo> item, ProtoReader source)
     {
 		KeyValuePair<int, UnionMissionInfo> value = default(KeyValuePair<int, UnionMissionInfo>);
-        int xUserTask = item.Key, fieldNumber; UnionMissionInfo xUserTask1 = item.Value;
+        int key = item.Key, fieldNumber; UnionMissionInfo unionMissionInfo = item.Value;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) 
         switch (fieldNumber)
         {
             case 1:
 				{
-					int xUserTask2 = source.ReadInt32();
-					xUserTask=xUserTask2;
+					int obj = source.ReadInt32();
+					key=obj;
 					break;
 				}
 			case 2:
 				{
-					UnionMissionInfo xUserTask2 = xUserTask1;
-					SubItemToken xUserTask3 = ProtoReader.StartSubItem(source);
-					UnionMissionInfo xUserTask4 = MyGameInfoSerializer.Read(xUserTask2, source);
-					ProtoReader.EndSubItem(xUserTask3, source);
-					if(xUserTask4 !=null)xUserTask1=xUserTask4;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					UnionMissionInfo obj = MyGameInfoSerializer.Read(unionMissionInfo, source);
+					ProtoReader.EndSubItem(token, source);
+					if(obj !=null)unionMissionInfo=obj;
 					break;
 				}
             default:
@@ -265,46 +264,45 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 					source.SkipField(); break;
 				}
         }
-		value=new KeyValuePair<int, UnionMissionInfo>(xUserTask,xUserTask1);
+		value=new KeyValuePair<int, UnionMissionInfo>(key,unionMissionInfo);
         return value;
     }
 	private static void Write(KeyValuePair<int, UnionBuffInfo> item, ProtoWriter dest)
     { 
  
-        int  xUserTask = item.Key;
+        int  key = item.Key;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(xUserTask ,dest);
-        UnionBuffInfo xUserTask1 = item.Value;
-        if (xUserTask1 != null) { 
+			ProtoWriter.WriteInt32(key ,dest);
+        UnionBuffInfo unionBuffInfo = item.Value;
+        if (unionBuffInfo != null) { 
  
  					ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                     {
-						SubItemToken xUserTask2 = ProtoWriter.StartSubItem(xUserTask1, dest);
-						MyGameInfoSerializer.Write(xUserTask1, dest);
-						ProtoWriter.EndSubItem(xUserTask2, dest);
+						SubItemToken token = ProtoWriter.StartSubItem(unionBuffInfo, dest);
+						MyGameInfoSerializer.Write(unionBuffInfo, dest);
+						ProtoWriter.EndSubItem(token, dest);
 					}
 		}
     }
 	private static KeyValuePair<int, UnionBuffInfo> Read(KeyValuePair<int, UnionBuffInfo> item, ProtoReader source)
     {
 		KeyValuePair<int, UnionBuffInfo> value = default(KeyValuePair<int, UnionBuffInfo>);
-        int xUserTask = item.Key, fieldNumber; UnionBuffInfo xUserTask1 = item.Value;
+        int key = item.Key, fieldNumber; UnionBuffInfo unionBuffInfo = item.Value;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) 
         switch (fieldNumber)
         {
             case 1:
 				{
-					int xUserTask2 = source.ReadInt32();
-					xUserTask=xUserTask2;
+					int obj = source.ReadInt32();
+					key=obj;
 					break;
 				}
 			case 2:
 				{
-					UnionBuffInfo xUserTask2 = xUserTask1;
-					SubItemToken xUserTask3 = ProtoReader.StartSubItem(source);
-					UnionBuffInfo xUserTask4 = MyGameInfoSerializer.Read(xUserTask2, source);
-					ProtoReader.EndSubItem(xUserTask3, source);
-					if(xUserTask4 !=null)xUserTask1=xUserTask4;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					UnionBuffInfo obj = MyGameInfoSerializer.Read(unionBuffInfo, source);
+					ProtoReader.EndSubItem(token, source);
+					if(obj !=null)unionBuffInfo=obj;
 					break;
 				}
             default:
@@ -312,46 +310,45 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 					source.SkipField(); break;
 				}
         }
-		value=new KeyValuePair<int, UnionBuffInfo>(xUserTask,xUserTask1);
+		value=new KeyValuePair<int, UnionBuffInfo>(key,unionBuffInfo);
         return value;
     }
 	private static void Write(KeyValuePair<int, UnionPositionInfo> item, ProtoWriter dest)
     { 
  
-        int  xUserTask = item.Key;
+        int  key = item.Key;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(xUserTask ,dest);
-        UnionPositionInfo xUserTask1 = item.Value;
-        if (xUserTask1 != null) { 
+			ProtoWriter.WriteInt32(key ,dest);
+        UnionPositionInfo unionPositionInfo = item.Value;
+        if (unionPositionInfo != null) { 
  
  					ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                     {
-						SubItemToken xUserTask2 = ProtoWriter.StartSubItem(xUserTask1, dest);
-						MyGameInfoSerializer.Write(xUserTask1, dest);
-						ProtoWriter.EndSubItem(xUserTask2, dest);
+						SubItemToken token = ProtoWriter.StartSubItem(unionPositionInfo, dest);
+						MyGameInfoSerializer.Write(unionPositionInfo, dest);
+						ProtoWriter.EndSubItem(token, dest);
 					}
 		}
     }
 	private static KeyValuePair<int, UnionPositionInfo> Read(KeyValuePair<int, UnionPositionInfo> item, ProtoReader source)
     {
 		KeyValuePair<int, UnionPositionInfo> value = default(KeyValuePair<int, UnionPositionInfo>);
-        int xUserTask = item.Key, fieldNumber; UnionPositionInfo xUserTask1 = item.Value;
+        int key = item.Key, fieldNumber; UnionPositionInfo unionPositionInfo = item.Value;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) 
         switch (fieldNumber)
         {
             case 1:
 				{
-					int xUserTask2 = source.ReadInt32();
-					xUserTask=xUserTask2;
+					int obj = source.ReadInt32();
+					key=obj;
 					break;
 				}
 			case 2:
 				{
-					UnionPositionInfo xUserTask2 = xUserTask1;
-					SubItemToken xUserTask3 = ProtoReader.StartSubItem(source);
-					UnionPositionInfo xUserTask4 = MyGameInfoSerializer.Read(xUserTask2, source);
-					ProtoReader.EndSubItem(xUserTask3, source);
-					if(xUserTask4 !=null)xUserTask1=xUserTask4;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					UnionPositionInfo obj = MyGameInfoSerializer.Read(unionPositionInfo, source);
+					ProtoReader.EndSubItem(token, source);
+					if(obj !=null)unionPositionInfo=obj;
 					break;
 				}
             default:
@@ -359,34 +356,34 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 					source.SkipField(); break;
 				}
         }
-		value=new KeyValuePair<int, UnionPositionInfo>(xUserTask,xUserTask1);
+		value=new KeyValuePair<int, UnionPositionInfo>(key,unionPositionInfo);
         return value;
     }
 	private static void Write(UnionTempleInfo value, ProtoWriter dest)
     { 
         if(((Object)value).GetType()!=typeof(UnionTempleInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(UnionTempleInfo), ((Object)value).GetType());
 
-		Dictionary<int,UnionPrayerInfo>xUnionTempleInfo1 = value.PrayerConfig;
-        if (xUnionTempleInfo1 != null) { 
-			 foreach(var xUnionTempleInfo2 in (Dictionary<int,UnionPrayerInfo>)xUnionTempleInfo1) { 
+		Dictionary<int,UnionPrayerInfo>prayerConfig = value.PrayerConfig;
+        if (prayerConfig != null) { 
+			 foreach(var entry in prayerConfig) { 
  
  					ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                     {
-						SubItemToken xUnionTempleInfo = ProtoWriter.StartSubItem(null, dest);
-						MyGameInfoSerializer.Write(xUnionTempleInfo2, dest);
-						ProtoWriter.EndSubItem(xUnionTempleInfo, dest);
+						SubItemToken token = ProtoWriter.StartSubItem(null, dest);
+						MyGameInfoSerializer.Write(entry, dest);
+						ProtoWriter.EndSubItem(token, dest);
 					}
 		     }
         }
-		Dictionary<int,int>xUnionTempleInfo3 = value.BuffConfig;
-        if (xUnionTempleInfo3 != null) { 
-			 foreach(var xUnionTempleInfo4 in (Dictionary<int,int>)xUnionTempleInfo3) { 
+		Dictionary<int,int>buffConfig = value.BuffConfig;
+        if (buffConfig != null) { 
+			 foreach(var entry in buffConfig) { 
  
  					ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                     {
-						SubItemToken xUnionTempleInfo = ProtoWriter.StartSubItem(null, dest);
-						MyGameInfoSerializer.Write(xUnionTempleInfo4, dest);
-						ProtoWriter.EndSubItem(xUnionTempleInfo, dest);
+						SubItemToken token = ProtoWriter.StartSubItem(null, dest);
+						MyGameInfoSerializer.Write(entry, dest);
+						ProtoWriter.EndSubItem(token, dest);
 					}
 		     }
         }
@@ -446,61 +443,61 @@ public sealed partial class MyGameInfoSerializer : TypeModel
     { 
         if(((Object)value).GetType()!=typeof(WarConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(WarConfig), ((Object)value).GetType());
 
-		WarBuffInfo xWarConfig1 = value.SingleBuff;
-        if (xWarConfig1 != null) { 
+		WarBuffInfo singleBuff = value.SingleBuff;
+        if (singleBuff != null) { 
  
  					ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                     {
-						SubItemToken xWarConfig = ProtoWriter.StartSubItem(xWarConfig1, dest);
-						MyGameInfoSerializer.Write(xWarConfig1, dest);
-						ProtoWriter.EndSubItem(xWarConfig, dest);
+						SubItemToken token = ProtoWriter.StartSubItem(singleBuff, dest);
+						MyGameInfoSerializer.Write(singleBuff, dest);
+						ProtoWriter.EndSubItem(token, dest);
 					}
 		}
-		WarBuffInfo xWarConfig2 = value.GroupBuff;
-        if (xWarConfig2 != null) { 
+		WarBuffInfo groupBuff = value.GroupBuff;
+        if (groupBuff != null) { 
  
  					ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                     {
-						SubItemToken xWarConfig = ProtoWriter.StartSubItem(xWarConfig2, dest);
-						MyGameInfoSerializer.Write(xWarConfig2, dest);
-						ProtoWriter.EndSubItem(xWarConfig, dest);
+						SubItemToken token = ProtoWriter.StartSubItem(groupBuff, dest);
+						MyGameInfoSerializer.Write(groupBuff, dest);
+						ProtoWriter.EndSubItem(token, dest);
 					}
 		}
  
-        int  xWarConfig3 = value.StartTime;
-        if (xWarConfig3 != 0) { 
+        int  startTime = value.StartTime;
+        if (startTime != 0) { 
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(xWarConfig3 ,dest);
+			ProtoWriter.WriteInt32(startTime ,dest);
         }
  
-        int  xWarConfig4 = value.EndTime;
-        if (xWarConfig4 != 0) { 
+        int  endTime = value.EndTime;
+        if (endTime != 0) { 
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(xWarConfig4 ,dest);
+			ProtoWriter.WriteInt32(endTime ,dest);
         }
  
-        int  xWarConfig5 = value.ApplyNum;
-        if (xWarConfig5 != 0) { 
+        int  applyNum = value.ApplyNum;
+        if (applyNum != 0) { 
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(xWarConfig5 ,dest);
+			ProtoWriter.WriteInt32(applyNum ,dest);
         }
  
-        int  xWarConfig6 = value.OpenLevel;
-        if (xWarConfig6 != 0) { 
+        int  openLevel = value.OpenLevel;
+        if (openLevel != 0) { 
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(xWarConfig6 ,dest);
+			ProtoWriter.WriteInt32(openLevel ,dest);
         }
  
-        int  xWarConfig7 = value.CoolingCost;
-        if (xWarConfig7 != 0) { 
+        int  coolingCost = value.CoolingCost;
+        if (coolingCost != 0) { 
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(xWarConfig7 ,dest);
+			ProtoWriter.WriteInt32(coolingCost ,dest);
         }
  
-        int  xWarConfig8 = value.HudunCost;
-        if (xWarConfig8 != 0) { 
+        int  hudunCost = value.HudunCost;
+        if (hudunCost != 0) { 
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(xWarConfig8 ,dest);
+			ProtoWriter.WriteInt32(hudunCost ,dest);
         }
     }
 	private static WarConfig Read(WarConfig value, ProtoReader source)
@@ -513,21 +510,19 @@ public sealed partial class MyGameInfoSerializer : TypeModel
         {
             case 1:
 				{
-					WarBuffInfo xWarConfig1 = value.SingleBuff;
-					SubItemToken xWarConfig = ProtoReader.StartSubItem(source);
-					WarBuffInfo xWarConfig2 = MyGameInfoSerializer.Read(xWarConfig1, source);
-					ProtoReader.EndSubItem(xWarConfig, source);
-					WarBuffInfo obj = xWarConfig2;
+					WarBuffInfo singleBuff = value.SingleBuff;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					WarBuffInfo obj = MyGameInfoSerializer.Read(singleBuff, source);
+					ProtoReader.EndSubItem(token, source);
 					if(obj != null)value.SingleBuff=obj;
 					break;
 				}
             case 2:
 				{
-					WarBuffInfo xWarConfig1 = value.GroupBuff;
-					SubItemToken xWarConfig = ProtoReader.StartSubItem(source);
-					WarBuffInfo xWarConfig2 = MyGameInfoSerializer.Read(xWarConfig1, source);
-					ProtoReader.EndSubItem(xWarConfig, source);
-					WarBuffInfo obj = xWarConfig2;
+					WarBuffInfo groupBuff = value.GroupBuff;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					WarBuffInfo obj = MyGameInfoSerializer.Read(groupBuff, source);
+					ProtoReader.EndSubItem(token, source);
 					if(obj != null)value.GroupBuff=obj;
 					break;
 				}
@@ -579,34 +574,34 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 	private static void Write(KeyValuePair<String, int> item, ProtoWriter dest)
     { 
  
-        String xWorldChatServiceImpl = item.Key;
-        if (xWorldChatServiceImpl != null) { 
+        String key = item.Key;
+        if (key != null) { 
  
  					ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-			ProtoWriter.WriteString(xWorldChatServiceImpl, dest);
+			ProtoWriter.WriteString(key, dest);
 		}
  
-        int xWorldChatServiceImpl1 = item.Value;
+        int number = item.Value;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(xWorldChatServiceImpl1 ,dest);
+			ProtoWriter.WriteInt32(number ,dest);
     }
 	private static KeyValuePair<String, int> Read(KeyValuePair<String, int> item, ProtoReader source)
     {
 		KeyValuePair<String, int> value = default(KeyValuePair<String, int>);
-        String xWorldChatServiceImpl = item.Key; int fieldNumber; int xWorldChatServiceImpl1 = item.Value;
+        String key = item.Key; int fieldNumber; int number = item.Value;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) 
         switch (fieldNumber)
         {
             case 1:
 				{
-					String xWorldChatServiceImpl2 = source.ReadString();
-					if(xWorldChatServiceImpl2 != null)xWorldChatServiceImpl=xWorldChatServiceImpl2;
+					String obj = source.ReadString();
+					if(obj != null)key=obj;
 					break;
 				}
             case 2:
 				{
-					int xWorldChatServiceImpl2 = source.ReadInt32();
-					xWorldChatServiceImpl1=xWorldChatServiceImpl2;
+					int obj = source.ReadInt32();
+					number=obj;
 					break;
 				}
             default:
@@ -614,46 +609,45 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 					source.SkipField(); break;
 				}
         }
-		value=new KeyValuePair<String, int>(xWorldChatServiceImpl,xWorldChatServiceImpl1);
+		value=new KeyValuePair<String, int>(key,number);
         return value;
     }
 	private static void Write(KeyValuePair<int, XiLianCost> item, ProtoWriter dest)
     { 
  
-        int  xRolePlayServiceImpl = item.Key;
+        int  key = item.Key;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(xRolePlayServiceImpl ,dest);
-        XiLianCost xRolePlayServiceImpl1 = item.Value;
-        if (xRolePlayServiceImpl1 != null) { 
+			ProtoWriter.WriteInt32(key ,dest);
+        XiLianCost xiLianCost = item.Value;
+        if (xiLianCost != null) { 
  
  					ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                     {
-						SubItemToken xRolePlayServiceImpl2 = ProtoWriter.StartSubItem(xRolePlayServiceImpl1, dest);
-						MyGameInfoSerializer.Write(xRolePlayServiceImpl1, dest);
-						ProtoWriter.EndSubItem(xRolePlayServiceImpl2, dest);
+						SubItemToken token = ProtoWriter.StartSubItem(xiLianCost, dest);
+						MyGameInfoSerializer.Write(xiLianCost, dest);
+						ProtoWriter.EndSubItem(token, dest);
 					}
 		}
     }
 	private static KeyValuePair<int, XiLianCost> Read(KeyValuePair<int, XiLianCost> item, ProtoReader source)
     {
 		KeyValuePair<int, XiLianCost> value = default(KeyValuePair<int, XiLianCost>);
-        int xRolePlayServiceImpl = item.Key, fieldNumber; XiLianCost xRolePlayServiceImpl1 = item.Value;
+        int key = item.Key, fieldNumber; XiLianCost xiLianCost = item.Value;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) 
         switch (fieldNumber)
         {
             case 1:
 				{
-					int xRolePlayServiceImpl2 = source.ReadInt32();
-					xRolePlayServiceImpl=xRolePlayServiceImpl2;
+					int obj = source.ReadInt32();
+					key=obj;
 					break;
 				}
 			case 2:
 				{
-					XiLianCost xRolePlayServiceImpl2 = xRolePlayServiceImpl1;
-					SubItemToken xRolePlayServiceImpl3 = ProtoReader.StartSubItem(source);
-					XiLianCost xRolePlayServiceImpl4 = MyGameInfoSerializer.Read(xRolePlayServiceImpl2, source);
-					ProtoReader.EndSubItem(xRolePlayServiceImpl3, source);
-					if(xRolePlayServiceImpl4 !=null)xRolePlayServiceImpl1=xRolePlayServiceImpl4;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					XiLianCost obj = MyGameInfoSerializer.Read(xiLianCost, source);
+					ProtoReader.EndSubItem(token, source);
+					if(obj !=null)xiLianCost=obj;
 					break;
 				}
             default:
@@ -661,23 +655,23 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 					source.SkipField(); break;
 				}
         }
-		value=new KeyValuePair<int, XiLianCost>(xRolePlayServiceImpl,xRolePlayServiceImpl1);
+		value=new KeyValuePair<int, XiLianCost>(key,xiLianCost);
         return value;
     }
 	private static void Write(KeyValuePair<int, YanMoLimit> item, ProtoWriter dest)
     { 
  
-        int  xYanMoServiceImpl = item.Key;
+        int  key = item.Key;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(xYanMoServiceImpl ,dest);
-        YanMoLimit xYanMoServiceImpl1 = item.Value;
-        if (xYanMoServiceImpl1 != null) { 
+			ProtoWriter.WriteInt32(key ,dest);
+        YanMoLimit yanMoLimit = item.Value;
+        if (yanMoLimit != null) { 
  
  					ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                     {
-						SubItemToken xYanMoServiceImpl2 = ProtoWriter.StartSubItem(xYanMoServiceImpl1, dest);
-						MyGameInfoSerializer.Write(xYanMoServiceImpl1, dest);
-						ProtoWriter.EndSubItem(xYanMoServiceImpl2, dest);
+						SubItemToken token = ProtoWriter.StartSubItem(yanMoLimit, dest);
+						MyGameInfoSerializer.Write(yanMoLimit, dest);
+						ProtoWriter.EndSubItem(token, dest);
 					}
 		}
     }
