@@ -361,7 +361,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
     }
 	private static void Write(UnionTempleInfo value, ProtoWriter dest)
     { 
-        if(((Object)value).GetType()!=typeof(UnionTempleInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(UnionTempleInfo), ((Object)value).GetType());
+        if(value.GetType()!=typeof(UnionTempleInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(UnionTempleInfo), value.GetType());
 
 		Dictionary<int,UnionPrayerInfo>prayerConfig = value.PrayerConfig;
         if (prayerConfig != null) { 
@@ -441,7 +441,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
     }
 	private static void Write(WarConfig value, ProtoWriter dest)
     { 
-        if(((Object)value).GetType()!=typeof(WarConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(WarConfig), ((Object)value).GetType());
+        if(value.GetType()!=typeof(WarConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(WarConfig), value.GetType());
 
 		WarBuffInfo singleBuff = value.SingleBuff;
         if (singleBuff != null) { 
