@@ -877,8 +877,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 				obj.PumpingIntimacy = pumpingIntimacy;
 				break;
 			}
-			// Field 41 is stored in PumpingYuanBao_50; the local variable name differs from the
-			// member, and the case number alone decides the target.
+			// Field 41 is stored in PumpingYuanBao_50; the case number alone decides the target.
 			case 41:
 			{
 				if (obj == null)
@@ -886,8 +885,8 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 					obj = new GameInfo();
 					ProtoReader.NoteObject(obj, source);
 				}
-				int pumpingYuanBao_ = source.ReadInt32();
-				obj.PumpingYuanBao_50 = pumpingYuanBao_;
+				int pumpingYuanBao50 = source.ReadInt32();
+				obj.PumpingYuanBao_50 = pumpingYuanBao50;
 				break;
 			}
 			// Field 42 is stored in PumpingWuHun_50 with the same last-value-wins rule.
@@ -898,12 +897,11 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 					obj = new GameInfo();
 					ProtoReader.NoteObject(obj, source);
 				}
-				int pumpingWuHun_ = source.ReadInt32();
-				obj.PumpingWuHun_50 = pumpingWuHun_;
+				int pumpingWuHun50 = source.ReadInt32();
+				obj.PumpingWuHun_50 = pumpingWuHun50;
 				break;
 			}
-			// Field 43 targets PumpingYuanBao_300, not the _50 member used by field 41, even
-			// though the local names look alike.
+			// Field 43 targets PumpingYuanBao_300, not the _50 member used by field 41.
 			case 43:
 			{
 				if (obj == null)
@@ -911,8 +909,8 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 					obj = new GameInfo();
 					ProtoReader.NoteObject(obj, source);
 				}
-				int pumpingYuanBao_2 = source.ReadInt32();
-				obj.PumpingYuanBao_300 = pumpingYuanBao_2;
+				int pumpingYuanBao300 = source.ReadInt32();
+				obj.PumpingYuanBao_300 = pumpingYuanBao300;
 				break;
 			}
 			// Field 44 targets PumpingWuHun_300, paired with field 42's PumpingWuHun_50 only by
@@ -924,8 +922,8 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 					obj = new GameInfo();
 					ProtoReader.NoteObject(obj, source);
 				}
-				int pumpingWuHun_2 = source.ReadInt32();
-				obj.PumpingWuHun_300 = pumpingWuHun_2;
+				int pumpingWuHun300 = source.ReadInt32();
+				obj.PumpingWuHun_300 = pumpingWuHun300;
 				break;
 			}
 			// Field 45 sets PumpingTen from a single Int32.
@@ -1955,8 +1953,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 				}
 				break;
 			}
-			// Field 216 fills MILITARYRANK with JunXianInfo values; the local name mILITARYRANK is
-			// only a copy of that reference.
+			// Field 216 fills MILITARYRANK with JunXianInfo values.
 			case 216:
 			{
 				if (obj == null)
@@ -1964,16 +1961,16 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 					obj = new GameInfo();
 					ProtoReader.NoteObject(obj, source);
 				}
-				Dictionary<int, JunXianInfo> mILITARYRANK = obj.MILITARYRANK;
-				Dictionary<int, JunXianInfo> dictionary83 = mILITARYRANK;
-				if (mILITARYRANK == null)
+				Dictionary<int, JunXianInfo> militaryRank = obj.MILITARYRANK;
+				Dictionary<int, JunXianInfo> dictionary83 = militaryRank;
+				if (militaryRank == null)
 				{
-					mILITARYRANK = new Dictionary<int, JunXianInfo>();
+					militaryRank = new Dictionary<int, JunXianInfo>();
 				}
 				int fieldNumber42 = source.FieldNumber;
 				do
 				{
-					Dictionary<int, JunXianInfo> dictionary84 = mILITARYRANK;
+					Dictionary<int, JunXianInfo> dictionary84 = militaryRank;
 					KeyValuePair<int, JunXianInfo> keyValuePair = default(KeyValuePair<int, JunXianInfo>);
 					SubItemToken token43 = ProtoReader.StartSubItem(source);
 					KeyValuePair<int, JunXianInfo> item42 = Read(keyValuePair, source);
@@ -1981,7 +1978,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 					dictionary84.Add(item42.Key, item42.Value);
 				}
 				while (source.TryReadFieldHeader(fieldNumber42));
-				dictionary83 = ((dictionary83 == mILITARYRANK) ? null : mILITARYRANK);
+				dictionary83 = ((dictionary83 == militaryRank) ? null : militaryRank);
 				if (dictionary83 != null)
 				{
 					obj.MILITARYRANK = dictionary83;
@@ -1997,16 +1994,16 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 					obj = new GameInfo();
 					ProtoReader.NoteObject(obj, source);
 				}
-				Dictionary<int, bagReward> pVPWinReward = obj.PVPWinReward;
-				Dictionary<int, bagReward> dictionary85 = pVPWinReward;
-				if (pVPWinReward == null)
+				Dictionary<int, bagReward> pvpWinReward = obj.PVPWinReward;
+				Dictionary<int, bagReward> dictionary85 = pvpWinReward;
+				if (pvpWinReward == null)
 				{
-					pVPWinReward = new Dictionary<int, bagReward>();
+					pvpWinReward = new Dictionary<int, bagReward>();
 				}
 				int fieldNumber43 = source.FieldNumber;
 				do
 				{
-					Dictionary<int, bagReward> dictionary86 = pVPWinReward;
+					Dictionary<int, bagReward> dictionary86 = pvpWinReward;
 					KeyValuePair<int, bagReward> keyValuePair = default(KeyValuePair<int, bagReward>);
 					SubItemToken token44 = ProtoReader.StartSubItem(source);
 					KeyValuePair<int, bagReward> item43 = Read(keyValuePair, source);
@@ -2014,7 +2011,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel
 					dictionary86.Add(item43.Key, item43.Value);
 				}
 				while (source.TryReadFieldHeader(fieldNumber43));
-				dictionary85 = ((dictionary85 == pVPWinReward) ? null : pVPWinReward);
+				dictionary85 = ((dictionary85 == pvpWinReward) ? null : pvpWinReward);
 				if (dictionary85 != null)
 				{
 					obj.PVPWinReward = dictionary85;
