@@ -5,48 +5,47 @@ using ProtoBuf;
 
 public sealed partial class MyGameInfoSerializer: ProtoBuf.Meta.TypeModel
 {
-    static void Write(KeyValuePair<System.Int32, UserLevelExpMax_t> pair, ProtoWriter writer)
+    static void Write(KeyValuePair<int, UserLevelExpMax_t> pair, ProtoWriter writer)
     {
-		System.Int32 c_id_0 = pair.Key;
+		int key = pair.Key;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(c_id_0, writer);
-		UserLevelExpMax_t c_Value_1 = pair.Value;
-		if (c_Value_1 == null)
+		ProtoBuf.ProtoWriter.WriteInt32(key, writer);
+		UserLevelExpMax_t value = pair.Value;
+		if (value == null)
 		{
 		}
 		else
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(c_Value_1, writer);
-			Write(c_Value_1, writer);
-			ProtoBuf.ProtoWriter.EndSubItem(token_2, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+			Write(value, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
     }
 
-    static KeyValuePair<System.Int32, UserLevelExpMax_t> Read(KeyValuePair<System.Int32, UserLevelExpMax_t> pair, ProtoReader reader)
+    static KeyValuePair<int, UserLevelExpMax_t> Read(KeyValuePair<int, UserLevelExpMax_t> pair, ProtoReader reader)
     {
-		System.Int32 c_id_0 = pair.Key;
-		UserLevelExpMax_t c_Value_1 = pair.Value;
+		int key = pair.Key;
+		UserLevelExpMax_t value = pair.Value;
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
-				c_id_0 = reader.ReadInt32();
+				key = reader.ReadInt32();
 				break;
 			case 2:
 			{
-				UserLevelExpMax_t c_02 = c_Value_1;
-				ProtoBuf.SubItemToken token_3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				UserLevelExpMax_t s_03 = Read(c_02, reader);
-				ProtoBuf.ProtoReader.EndSubItem(token_3, reader);
-				if (s_03 == null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				UserLevelExpMax_t result = Read(value, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (result == null)
 				{
 				}
 				else
 				{
-					c_Value_1 = s_03;
+					value = result;
 				}
 				break;
 			}
@@ -55,52 +54,51 @@ public sealed partial class MyGameInfoSerializer: ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		pair = new KeyValuePair<System.Int32, UserLevelExpMax_t>(c_id_0, c_Value_1);
+		pair = new KeyValuePair<int, UserLevelExpMax_t>(key, value);
 		return pair;
 	}
 
-    static void Write(KeyValuePair<System.Int32, OneStageInfo> pair, ProtoWriter writer)
+    static void Write(KeyValuePair<int, OneStageInfo> pair, ProtoWriter writer)
     {
-		System.Int32 c_id_0 = pair.Key;
+		int key = pair.Key;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(c_id_0, writer);
-		OneStageInfo c_Value_1 = pair.Value;
-		if (c_Value_1 == null)
+		ProtoBuf.ProtoWriter.WriteInt32(key, writer);
+		OneStageInfo value = pair.Value;
+		if (value == null)
 		{
 		}
 		else
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(c_Value_1, writer);
-			Write(c_Value_1, writer);
-			ProtoBuf.ProtoWriter.EndSubItem(token_2, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+			Write(value, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
     }
 
-    static KeyValuePair<System.Int32, OneStageInfo> Read(KeyValuePair<System.Int32, OneStageInfo> pair, ProtoReader reader)
+    static KeyValuePair<int, OneStageInfo> Read(KeyValuePair<int, OneStageInfo> pair, ProtoReader reader)
     {
-		System.Int32 c_id_0 = pair.Key;
-		OneStageInfo c_Value_1 = pair.Value;
+		int key = pair.Key;
+		OneStageInfo value = pair.Value;
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
-				c_id_0 = reader.ReadInt32();
+				key = reader.ReadInt32();
 				break;
 			case 2:
 			{
-				OneStageInfo c_02 = c_Value_1;
-				ProtoBuf.SubItemToken token_3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				OneStageInfo s_03 = Read(c_02, reader);
-				ProtoBuf.ProtoReader.EndSubItem(token_3, reader);
-				if (s_03 == null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				OneStageInfo result = Read(value, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (result == null)
 				{
 				}
 				else
 				{
-					c_Value_1 = s_03;
+					value = result;
 				}
 				break;
 			}
@@ -109,52 +107,51 @@ public sealed partial class MyGameInfoSerializer: ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		pair = new KeyValuePair<System.Int32, OneStageInfo>(c_id_0, c_Value_1);
+		pair = new KeyValuePair<int, OneStageInfo>(key, value);
 		return pair;
 	}
 
-    static void Write(KeyValuePair<System.Int32, OneTreasureScrap> pair, ProtoWriter writer)
+    static void Write(KeyValuePair<int, OneTreasureScrap> pair, ProtoWriter writer)
     {
-		System.Int32 c_id_0 = pair.Key;
+		int key = pair.Key;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(c_id_0, writer);
-		OneTreasureScrap c_Value_1 = pair.Value;
-		if (c_Value_1 == null)
+		ProtoBuf.ProtoWriter.WriteInt32(key, writer);
+		OneTreasureScrap value = pair.Value;
+		if (value == null)
 		{
 		}
 		else
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(c_Value_1, writer);
-			Write(c_Value_1, writer);
-			ProtoBuf.ProtoWriter.EndSubItem(token_2, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+			Write(value, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
     }
 
-    static KeyValuePair<System.Int32, OneTreasureScrap> Read(KeyValuePair<System.Int32, OneTreasureScrap> pair, ProtoReader reader)
+    static KeyValuePair<int, OneTreasureScrap> Read(KeyValuePair<int, OneTreasureScrap> pair, ProtoReader reader)
     {
-		System.Int32 c_id_0 = pair.Key;
-		OneTreasureScrap c_Value_1 = pair.Value;
+		int key = pair.Key;
+		OneTreasureScrap value = pair.Value;
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
-				c_id_0 = reader.ReadInt32();
+				key = reader.ReadInt32();
 				break;
 			case 2:
 			{
-				OneTreasureScrap c_02 = c_Value_1;
-				ProtoBuf.SubItemToken token_3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				OneTreasureScrap s_03 = Read(c_02, reader);
-				ProtoBuf.ProtoReader.EndSubItem(token_3, reader);
-				if (s_03 == null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				OneTreasureScrap result = Read(value, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (result == null)
 				{
 				}
 				else
 				{
-					c_Value_1 = s_03;
+					value = result;
 				}
 				break;
 			}
@@ -163,52 +160,51 @@ public sealed partial class MyGameInfoSerializer: ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		pair = new KeyValuePair<System.Int32, OneTreasureScrap>(c_id_0, c_Value_1);
+		pair = new KeyValuePair<int, OneTreasureScrap>(key, value);
 		return pair;
 	}
 
-    static void Write(KeyValuePair<System.Int32, OneBoss> pair, ProtoWriter writer)
+    static void Write(KeyValuePair<int, OneBoss> pair, ProtoWriter writer)
     {
-		System.Int32 c_id_0 = pair.Key;
+		int key = pair.Key;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(c_id_0, writer);
-		OneBoss c_Value_1 = pair.Value;
-		if (c_Value_1 == null)
+		ProtoBuf.ProtoWriter.WriteInt32(key, writer);
+		OneBoss value = pair.Value;
+		if (value == null)
 		{
 		}
 		else
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(c_Value_1, writer);
-			Write(c_Value_1, writer);
-			ProtoBuf.ProtoWriter.EndSubItem(token_2, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+			Write(value, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
     }
 
-    static KeyValuePair<System.Int32, OneBoss> Read(KeyValuePair<System.Int32, OneBoss> pair, ProtoReader reader)
+    static KeyValuePair<int, OneBoss> Read(KeyValuePair<int, OneBoss> pair, ProtoReader reader)
     {
-		System.Int32 c_id_0 = pair.Key;
-		OneBoss c_Value_1 = pair.Value;
+		int key = pair.Key;
+		OneBoss value = pair.Value;
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
-				c_id_0 = reader.ReadInt32();
+				key = reader.ReadInt32();
 				break;
 			case 2:
 			{
-				OneBoss c_02 = c_Value_1;
-				ProtoBuf.SubItemToken token_3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				OneBoss s_03 = Read(c_02, reader);
-				ProtoBuf.ProtoReader.EndSubItem(token_3, reader);
-				if (s_03 == null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				OneBoss result = Read(value, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (result == null)
 				{
 				}
 				else
 				{
-					c_Value_1 = s_03;
+					value = result;
 				}
 				break;
 			}
@@ -217,52 +213,51 @@ public sealed partial class MyGameInfoSerializer: ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		pair = new KeyValuePair<System.Int32, OneBoss>(c_id_0, c_Value_1);
+		pair = new KeyValuePair<int, OneBoss>(key, value);
 		return pair;
 	}
 
-    static void Write(KeyValuePair<System.Int32, OneSkillInfo> pair, ProtoWriter writer)
+    static void Write(KeyValuePair<int, OneSkillInfo> pair, ProtoWriter writer)
     {
-		System.Int32 c_id_0 = pair.Key;
+		int key = pair.Key;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(c_id_0, writer);
-		OneSkillInfo c_Value_1 = pair.Value;
-		if (c_Value_1 == null)
+		ProtoBuf.ProtoWriter.WriteInt32(key, writer);
+		OneSkillInfo value = pair.Value;
+		if (value == null)
 		{
 		}
 		else
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(c_Value_1, writer);
-			Write(c_Value_1, writer);
-			ProtoBuf.ProtoWriter.EndSubItem(token_2, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+			Write(value, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
     }
 
-    static KeyValuePair<System.Int32, OneSkillInfo> Read(KeyValuePair<System.Int32, OneSkillInfo> pair, ProtoReader reader)
+    static KeyValuePair<int, OneSkillInfo> Read(KeyValuePair<int, OneSkillInfo> pair, ProtoReader reader)
     {
-		System.Int32 c_id_0 = pair.Key;
-		OneSkillInfo c_Value_1 = pair.Value;
+		int key = pair.Key;
+		OneSkillInfo value = pair.Value;
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
-				c_id_0 = reader.ReadInt32();
+				key = reader.ReadInt32();
 				break;
 			case 2:
 			{
-				OneSkillInfo c_02 = c_Value_1;
-				ProtoBuf.SubItemToken token_3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				OneSkillInfo s_03 = Read(c_02, reader);
-				ProtoBuf.ProtoReader.EndSubItem(token_3, reader);
-				if (s_03 == null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				OneSkillInfo result = Read(value, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (result == null)
 				{
 				}
 				else
 				{
-					c_Value_1 = s_03;
+					value = result;
 				}
 				break;
 			}
@@ -271,52 +266,51 @@ public sealed partial class MyGameInfoSerializer: ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		pair = new KeyValuePair<System.Int32, OneSkillInfo>(c_id_0, c_Value_1);
+		pair = new KeyValuePair<int, OneSkillInfo>(key, value);
 		return pair;
 	}
 
-    static void Write(KeyValuePair<System.Int32, CardOrgAttr> pair, ProtoWriter writer)
+    static void Write(KeyValuePair<int, CardOrgAttr> pair, ProtoWriter writer)
     {
-		System.Int32 c_id_0 = pair.Key;
+		int key = pair.Key;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(c_id_0, writer);
-		CardOrgAttr c_Value_1 = pair.Value;
-		if (c_Value_1 == null)
+		ProtoBuf.ProtoWriter.WriteInt32(key, writer);
+		CardOrgAttr value = pair.Value;
+		if (value == null)
 		{
 		}
 		else
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(c_Value_1, writer);
-			Write(c_Value_1, writer);
-			ProtoBuf.ProtoWriter.EndSubItem(token_2, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+			Write(value, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
     }
 
-    static KeyValuePair<System.Int32, CardOrgAttr> Read(KeyValuePair<System.Int32, CardOrgAttr> pair, ProtoReader reader)
+    static KeyValuePair<int, CardOrgAttr> Read(KeyValuePair<int, CardOrgAttr> pair, ProtoReader reader)
     {
-		System.Int32 c_id_0 = pair.Key;
-		CardOrgAttr c_Value_1 = pair.Value;
+		int key = pair.Key;
+		CardOrgAttr value = pair.Value;
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
-				c_id_0 = reader.ReadInt32();
+				key = reader.ReadInt32();
 				break;
 			case 2:
 			{
-				CardOrgAttr c_02 = c_Value_1;
-				ProtoBuf.SubItemToken token_3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				CardOrgAttr s_03 = Read(c_02, reader);
-				ProtoBuf.ProtoReader.EndSubItem(token_3, reader);
-				if (s_03 == null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				CardOrgAttr result = Read(value, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (result == null)
 				{
 				}
 				else
 				{
-					c_Value_1 = s_03;
+					value = result;
 				}
 				break;
 			}
@@ -325,52 +319,51 @@ public sealed partial class MyGameInfoSerializer: ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		pair = new KeyValuePair<System.Int32, CardOrgAttr>(c_id_0, c_Value_1);
+		pair = new KeyValuePair<int, CardOrgAttr>(key, value);
 		return pair;
 	}
 
-    static void Write(KeyValuePair<System.Int32, BigCrossing> pair, ProtoWriter writer)
+    static void Write(KeyValuePair<int, BigCrossing> pair, ProtoWriter writer)
     {
-		System.Int32 c_id_0 = pair.Key;
+		int key = pair.Key;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(c_id_0, writer);
-		BigCrossing c_Value_1 = pair.Value;
-		if (c_Value_1 == null)
+		ProtoBuf.ProtoWriter.WriteInt32(key, writer);
+		BigCrossing value = pair.Value;
+		if (value == null)
 		{
 		}
 		else
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(c_Value_1, writer);
-			Write(c_Value_1, writer);
-			ProtoBuf.ProtoWriter.EndSubItem(token_2, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+			Write(value, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
     }
 
-    static KeyValuePair<System.Int32, BigCrossing> Read(KeyValuePair<System.Int32, BigCrossing> pair, ProtoReader reader)
+    static KeyValuePair<int, BigCrossing> Read(KeyValuePair<int, BigCrossing> pair, ProtoReader reader)
     {
-		System.Int32 c_id_0 = pair.Key;
-		BigCrossing c_Value_1 = pair.Value;
+		int key = pair.Key;
+		BigCrossing value = pair.Value;
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
-				c_id_0 = reader.ReadInt32();
+				key = reader.ReadInt32();
 				break;
 			case 2:
 			{
-				BigCrossing c_02 = c_Value_1;
-				ProtoBuf.SubItemToken token_3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				BigCrossing s_03 = Read(c_02, reader);
-				ProtoBuf.ProtoReader.EndSubItem(token_3, reader);
-				if (s_03 == null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				BigCrossing result = Read(value, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (result == null)
 				{
 				}
 				else
 				{
-					c_Value_1 = s_03;
+					value = result;
 				}
 				break;
 			}
@@ -379,52 +372,51 @@ public sealed partial class MyGameInfoSerializer: ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		pair = new KeyValuePair<System.Int32, BigCrossing>(c_id_0, c_Value_1);
+		pair = new KeyValuePair<int, BigCrossing>(key, value);
 		return pair;
 	}
 
-    static void Write(KeyValuePair<System.Int32, OneAreaInfo> pair, ProtoWriter writer)
+    static void Write(KeyValuePair<int, OneAreaInfo> pair, ProtoWriter writer)
     {
-		System.Int32 c_id_0 = pair.Key;
+		int key = pair.Key;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(c_id_0, writer);
-		OneAreaInfo c_Value_1 = pair.Value;
-		if (c_Value_1 == null)
+		ProtoBuf.ProtoWriter.WriteInt32(key, writer);
+		OneAreaInfo value = pair.Value;
+		if (value == null)
 		{
 		}
 		else
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(c_Value_1, writer);
-			Write(c_Value_1, writer);
-			ProtoBuf.ProtoWriter.EndSubItem(token_2, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+			Write(value, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
     }
 
-    static KeyValuePair<System.Int32, OneAreaInfo> Read(KeyValuePair<System.Int32, OneAreaInfo> pair, ProtoReader reader)
+    static KeyValuePair<int, OneAreaInfo> Read(KeyValuePair<int, OneAreaInfo> pair, ProtoReader reader)
     {
-		System.Int32 c_id_0 = pair.Key;
-		OneAreaInfo c_Value_1 = pair.Value;
+		int key = pair.Key;
+		OneAreaInfo value = pair.Value;
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
-				c_id_0 = reader.ReadInt32();
+				key = reader.ReadInt32();
 				break;
 			case 2:
 			{
-				OneAreaInfo c_02 = c_Value_1;
-				ProtoBuf.SubItemToken token_3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				OneAreaInfo s_03 = Read(c_02, reader);
-				ProtoBuf.ProtoReader.EndSubItem(token_3, reader);
-				if (s_03 == null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				OneAreaInfo result = Read(value, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (result == null)
 				{
 				}
 				else
 				{
-					c_Value_1 = s_03;
+					value = result;
 				}
 				break;
 			}
@@ -433,52 +425,51 @@ public sealed partial class MyGameInfoSerializer: ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		pair = new KeyValuePair<System.Int32, OneAreaInfo>(c_id_0, c_Value_1);
+		pair = new KeyValuePair<int, OneAreaInfo>(key, value);
 		return pair;
 	}
 
-    static void Write(KeyValuePair<System.Int32, OneAreaCityInfo> pair, ProtoWriter writer)
+    static void Write(KeyValuePair<int, OneAreaCityInfo> pair, ProtoWriter writer)
     {
-		System.Int32 c_id_0 = pair.Key;
+		int key = pair.Key;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(c_id_0, writer);
-		OneAreaCityInfo c_Value_1 = pair.Value;
-		if (c_Value_1 == null)
+		ProtoBuf.ProtoWriter.WriteInt32(key, writer);
+		OneAreaCityInfo value = pair.Value;
+		if (value == null)
 		{
 		}
 		else
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(c_Value_1, writer);
-			Write(c_Value_1, writer);
-			ProtoBuf.ProtoWriter.EndSubItem(token_2, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+			Write(value, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
     }
 
-    static KeyValuePair<System.Int32, OneAreaCityInfo> Read(KeyValuePair<System.Int32, OneAreaCityInfo> pair, ProtoReader reader)
+    static KeyValuePair<int, OneAreaCityInfo> Read(KeyValuePair<int, OneAreaCityInfo> pair, ProtoReader reader)
     {
-		System.Int32 c_id_0 = pair.Key;
-		OneAreaCityInfo c_Value_1 = pair.Value;
+		int key = pair.Key;
+		OneAreaCityInfo value = pair.Value;
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
-				c_id_0 = reader.ReadInt32();
+				key = reader.ReadInt32();
 				break;
 			case 2:
 			{
-				OneAreaCityInfo c_02 = c_Value_1;
-				ProtoBuf.SubItemToken token_3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				OneAreaCityInfo s_03 = Read(c_02, reader);
-				ProtoBuf.ProtoReader.EndSubItem(token_3, reader);
-				if (s_03 == null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				OneAreaCityInfo result = Read(value, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (result == null)
 				{
 				}
 				else
 				{
-					c_Value_1 = s_03;
+					value = result;
 				}
 				break;
 			}
@@ -487,52 +478,51 @@ public sealed partial class MyGameInfoSerializer: ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		pair = new KeyValuePair<System.Int32, OneAreaCityInfo>(c_id_0, c_Value_1);
+		pair = new KeyValuePair<int, OneAreaCityInfo>(key, value);
 		return pair;
 	}
 
-    static void Write(KeyValuePair<System.Int32, CardArmInfo> pair, ProtoWriter writer)
+    static void Write(KeyValuePair<int, CardArmInfo> pair, ProtoWriter writer)
     {
-		System.Int32 c_id_0 = pair.Key;
+		int key = pair.Key;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(c_id_0, writer);
-		CardArmInfo c_Value_1 = pair.Value;
-		if (c_Value_1 == null)
+		ProtoBuf.ProtoWriter.WriteInt32(key, writer);
+		CardArmInfo value = pair.Value;
+		if (value == null)
 		{
 		}
 		else
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(c_Value_1, writer);
-			Write(c_Value_1, writer);
-			ProtoBuf.ProtoWriter.EndSubItem(token_2, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+			Write(value, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
     }
 
-    static KeyValuePair<System.Int32, CardArmInfo> Read(KeyValuePair<System.Int32, CardArmInfo> pair, ProtoReader reader)
+    static KeyValuePair<int, CardArmInfo> Read(KeyValuePair<int, CardArmInfo> pair, ProtoReader reader)
     {
-		System.Int32 c_id_0 = pair.Key;
-		CardArmInfo c_Value_1 = pair.Value;
+		int key = pair.Key;
+		CardArmInfo value = pair.Value;
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
-				c_id_0 = reader.ReadInt32();
+				key = reader.ReadInt32();
 				break;
 			case 2:
 			{
-				CardArmInfo c_02 = c_Value_1;
-				ProtoBuf.SubItemToken token_3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				CardArmInfo s_03 = Read(c_02, reader);
-				ProtoBuf.ProtoReader.EndSubItem(token_3, reader);
-				if (s_03 == null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				CardArmInfo result = Read(value, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (result == null)
 				{
 				}
 				else
 				{
-					c_Value_1 = s_03;
+					value = result;
 				}
 				break;
 			}
@@ -541,52 +531,51 @@ public sealed partial class MyGameInfoSerializer: ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		pair = new KeyValuePair<System.Int32, CardArmInfo>(c_id_0, c_Value_1);
+		pair = new KeyValuePair<int, CardArmInfo>(key, value);
 		return pair;
 	}
 
-    static void Write(KeyValuePair<System.Int32, PhotoInfo_m> pair, ProtoWriter writer)
+    static void Write(KeyValuePair<int, PhotoInfo_m> pair, ProtoWriter writer)
     {
-		System.Int32 c_id_0 = pair.Key;
+		int key = pair.Key;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(c_id_0, writer);
-		PhotoInfo_m c_Value_1 = pair.Value;
-		if (c_Value_1 == null)
+		ProtoBuf.ProtoWriter.WriteInt32(key, writer);
+		PhotoInfo_m value = pair.Value;
+		if (value == null)
 		{
 		}
 		else
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(c_Value_1, writer);
-			Write(c_Value_1, writer);
-			ProtoBuf.ProtoWriter.EndSubItem(token_2, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+			Write(value, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
     }
 
-    static KeyValuePair<System.Int32, PhotoInfo_m> Read(KeyValuePair<System.Int32, PhotoInfo_m> pair, ProtoReader reader)
+    static KeyValuePair<int, PhotoInfo_m> Read(KeyValuePair<int, PhotoInfo_m> pair, ProtoReader reader)
     {
-		System.Int32 c_id_0 = pair.Key;
-		PhotoInfo_m c_Value_1 = pair.Value;
+		int key = pair.Key;
+		PhotoInfo_m value = pair.Value;
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
-				c_id_0 = reader.ReadInt32();
+				key = reader.ReadInt32();
 				break;
 			case 2:
 			{
-				PhotoInfo_m c_02 = c_Value_1;
-				ProtoBuf.SubItemToken token_3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				PhotoInfo_m s_03 = Read(c_02, reader);
-				ProtoBuf.ProtoReader.EndSubItem(token_3, reader);
-				if (s_03 == null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				PhotoInfo_m result = Read(value, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (result == null)
 				{
 				}
 				else
 				{
-					c_Value_1 = s_03;
+					value = result;
 				}
 				break;
 			}
@@ -595,86 +584,85 @@ public sealed partial class MyGameInfoSerializer: ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		pair = new KeyValuePair<System.Int32, PhotoInfo_m>(c_id_0, c_Value_1);
+		pair = new KeyValuePair<int, PhotoInfo_m>(key, value);
 		return pair;
 	}
 
-    static void Write(KeyValuePair<System.Int32, System.Int32> pair, ProtoWriter writer)
+    static void Write(KeyValuePair<int, int> pair, ProtoWriter writer)
     {
-		System.Int32 c_id_0 = pair.Key;
+		int key = pair.Key;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(c_id_0, writer);
-		System.Int32 c_Value_1 = pair.Value;
+		ProtoBuf.ProtoWriter.WriteInt32(key, writer);
+		int value = pair.Value;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(c_Value_1, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(value, writer);
     }
 
-    static KeyValuePair<System.Int32, System.Int32> Read(KeyValuePair<System.Int32, System.Int32> pair, ProtoReader reader)
+    static KeyValuePair<int, int> Read(KeyValuePair<int, int> pair, ProtoReader reader)
     {
-		System.Int32 c_id_0 = pair.Key;
-		System.Int32 c_Value_1 = pair.Value;
+		int key = pair.Key;
+		int value = pair.Value;
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
-				c_id_0 = reader.ReadInt32();
+				key = reader.ReadInt32();
 				break;
 			case 2:
-				c_Value_1 = reader.ReadInt32();
+				value = reader.ReadInt32();
 				break;
 			default:
 				reader.SkipField();
 				break;
 			}
 		}
-		pair = new KeyValuePair<System.Int32, System.Int32>(c_id_0, c_Value_1);
+		pair = new KeyValuePair<int, int>(key, value);
 		return pair;
 	}
 
-    static void Write(KeyValuePair<System.Int32, TalentType> pair, ProtoWriter writer)
+    static void Write(KeyValuePair<int, TalentType> pair, ProtoWriter writer)
     {
-		System.Int32 c_id_0 = pair.Key;
+		int key = pair.Key;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(c_id_0, writer);
-		TalentType c_Value_1 = pair.Value;
-		if (c_Value_1 == null)
+		ProtoBuf.ProtoWriter.WriteInt32(key, writer);
+		TalentType value = pair.Value;
+		if (value == null)
 		{
 		}
 		else
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(c_Value_1, writer);
-			Write(c_Value_1, writer);
-			ProtoBuf.ProtoWriter.EndSubItem(token_2, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+			Write(value, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
     }
 
-    static KeyValuePair<System.Int32, TalentType> Read(KeyValuePair<System.Int32, TalentType> pair, ProtoReader reader)
+    static KeyValuePair<int, TalentType> Read(KeyValuePair<int, TalentType> pair, ProtoReader reader)
     {
-		System.Int32 c_id_0 = pair.Key;
-		TalentType c_Value_1 = pair.Value;
+		int key = pair.Key;
+		TalentType value = pair.Value;
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
-				c_id_0 = reader.ReadInt32();
+				key = reader.ReadInt32();
 				break;
 			case 2:
 			{
-				TalentType c_02 = c_Value_1;
-				ProtoBuf.SubItemToken token_3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				TalentType s_03 = Read(c_02, reader);
-				ProtoBuf.ProtoReader.EndSubItem(token_3, reader);
-				if (s_03 == null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TalentType result = Read(value, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (result == null)
 				{
 				}
 				else
 				{
-					c_Value_1 = s_03;
+					value = result;
 				}
 				break;
 			}
@@ -683,52 +671,51 @@ public sealed partial class MyGameInfoSerializer: ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		pair = new KeyValuePair<System.Int32, TalentType>(c_id_0, c_Value_1);
+		pair = new KeyValuePair<int, TalentType>(key, value);
 		return pair;
 	}
 
-    static void Write(KeyValuePair<System.Int32, TalentInfo_M> pair, ProtoWriter writer)
+    static void Write(KeyValuePair<int, TalentInfo_M> pair, ProtoWriter writer)
     {
-		System.Int32 c_id_0 = pair.Key;
+		int key = pair.Key;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(c_id_0, writer);
-		TalentInfo_M c_Value_1 = pair.Value;
-		if (c_Value_1 == null)
+		ProtoBuf.ProtoWriter.WriteInt32(key, writer);
+		TalentInfo_M value = pair.Value;
+		if (value == null)
 		{
 		}
 		else
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(c_Value_1, writer);
-			Write(c_Value_1, writer);
-			ProtoBuf.ProtoWriter.EndSubItem(token_2, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+			Write(value, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
     }
 
-    static KeyValuePair<System.Int32, TalentInfo_M> Read(KeyValuePair<System.Int32, TalentInfo_M> pair, ProtoReader reader)
+    static KeyValuePair<int, TalentInfo_M> Read(KeyValuePair<int, TalentInfo_M> pair, ProtoReader reader)
     {
-		System.Int32 c_id_0 = pair.Key;
-		TalentInfo_M c_Value_1 = pair.Value;
+		int key = pair.Key;
+		TalentInfo_M value = pair.Value;
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
-				c_id_0 = reader.ReadInt32();
+				key = reader.ReadInt32();
 				break;
 			case 2:
 			{
-				TalentInfo_M c_02 = c_Value_1;
-				ProtoBuf.SubItemToken token_3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				TalentInfo_M s_03 = Read(c_02, reader);
-				ProtoBuf.ProtoReader.EndSubItem(token_3, reader);
-				if (s_03 == null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				TalentInfo_M result = Read(value, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (result == null)
 				{
 				}
 				else
 				{
-					c_Value_1 = s_03;
+					value = result;
 				}
 				break;
 			}
@@ -737,52 +724,51 @@ public sealed partial class MyGameInfoSerializer: ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		pair = new KeyValuePair<System.Int32, TalentInfo_M>(c_id_0, c_Value_1);
+		pair = new KeyValuePair<int, TalentInfo_M>(key, value);
 		return pair;
 	}
 
-    static void Write(KeyValuePair<System.Int32, BattleAward> pair, ProtoWriter writer)
+    static void Write(KeyValuePair<int, BattleAward> pair, ProtoWriter writer)
     {
-		System.Int32 c_id_0 = pair.Key;
+		int key = pair.Key;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(c_id_0, writer);
-		BattleAward c_Value_1 = pair.Value;
-		if (c_Value_1 == null)
+		ProtoBuf.ProtoWriter.WriteInt32(key, writer);
+		BattleAward value = pair.Value;
+		if (value == null)
 		{
 		}
 		else
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(c_Value_1, writer);
-			Write(c_Value_1, writer);
-			ProtoBuf.ProtoWriter.EndSubItem(token_2, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+			Write(value, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
     }
 
-    static KeyValuePair<System.Int32, BattleAward> Read(KeyValuePair<System.Int32, BattleAward> pair, ProtoReader reader)
+    static KeyValuePair<int, BattleAward> Read(KeyValuePair<int, BattleAward> pair, ProtoReader reader)
     {
-		System.Int32 c_id_0 = pair.Key;
-		BattleAward c_Value_1 = pair.Value;
+		int key = pair.Key;
+		BattleAward value = pair.Value;
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
-				c_id_0 = reader.ReadInt32();
+				key = reader.ReadInt32();
 				break;
 			case 2:
 			{
-				BattleAward c_02 = c_Value_1;
-				ProtoBuf.SubItemToken token_3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				BattleAward s_03 = Read(c_02, reader);
-				ProtoBuf.ProtoReader.EndSubItem(token_3, reader);
-				if (s_03 == null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				BattleAward result = Read(value, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (result == null)
 				{
 				}
 				else
 				{
-					c_Value_1 = s_03;
+					value = result;
 				}
 				break;
 			}
@@ -791,52 +777,51 @@ public sealed partial class MyGameInfoSerializer: ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		pair = new KeyValuePair<System.Int32, BattleAward>(c_id_0, c_Value_1);
+		pair = new KeyValuePair<int, BattleAward>(key, value);
 		return pair;
 	}
 
-    static void Write(KeyValuePair<System.Int32, FightCityReward> pair, ProtoWriter writer)
+    static void Write(KeyValuePair<int, FightCityReward> pair, ProtoWriter writer)
     {
-		System.Int32 c_id_0 = pair.Key;
+		int key = pair.Key;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(c_id_0, writer);
-		FightCityReward c_Value_1 = pair.Value;
-		if (c_Value_1 == null)
+		ProtoBuf.ProtoWriter.WriteInt32(key, writer);
+		FightCityReward value = pair.Value;
+		if (value == null)
 		{
 		}
 		else
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(c_Value_1, writer);
-			Write(c_Value_1, writer);
-			ProtoBuf.ProtoWriter.EndSubItem(token_2, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+			Write(value, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
     }
 
-    static KeyValuePair<System.Int32, FightCityReward> Read(KeyValuePair<System.Int32, FightCityReward> pair, ProtoReader reader)
+    static KeyValuePair<int, FightCityReward> Read(KeyValuePair<int, FightCityReward> pair, ProtoReader reader)
     {
-		System.Int32 c_id_0 = pair.Key;
-		FightCityReward c_Value_1 = pair.Value;
+		int key = pair.Key;
+		FightCityReward value = pair.Value;
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
-				c_id_0 = reader.ReadInt32();
+				key = reader.ReadInt32();
 				break;
 			case 2:
 			{
-				FightCityReward c_02 = c_Value_1;
-				ProtoBuf.SubItemToken token_3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				FightCityReward s_03 = Read(c_02, reader);
-				ProtoBuf.ProtoReader.EndSubItem(token_3, reader);
-				if (s_03 == null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				FightCityReward result = Read(value, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (result == null)
 				{
 				}
 				else
 				{
-					c_Value_1 = s_03;
+					value = result;
 				}
 				break;
 			}
@@ -845,52 +830,51 @@ public sealed partial class MyGameInfoSerializer: ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		pair = new KeyValuePair<System.Int32, FightCityReward>(c_id_0, c_Value_1);
+		pair = new KeyValuePair<int, FightCityReward>(key, value);
 		return pair;
 	}
 
-    static void Write(KeyValuePair<System.Int32, SkillUpgradedataInfo> pair, ProtoWriter writer)
+    static void Write(KeyValuePair<int, SkillUpgradedataInfo> pair, ProtoWriter writer)
     {
-		System.Int32 c_id_0 = pair.Key;
+		int key = pair.Key;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(c_id_0, writer);
-		SkillUpgradedataInfo c_Value_1 = pair.Value;
-		if (c_Value_1 == null)
+		ProtoBuf.ProtoWriter.WriteInt32(key, writer);
+		SkillUpgradedataInfo value = pair.Value;
+		if (value == null)
 		{
 		}
 		else
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(c_Value_1, writer);
-			Write(c_Value_1, writer);
-			ProtoBuf.ProtoWriter.EndSubItem(token_2, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+			Write(value, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
     }
 
-    static KeyValuePair<System.Int32, SkillUpgradedataInfo> Read(KeyValuePair<System.Int32, SkillUpgradedataInfo> pair, ProtoReader reader)
+    static KeyValuePair<int, SkillUpgradedataInfo> Read(KeyValuePair<int, SkillUpgradedataInfo> pair, ProtoReader reader)
     {
-		System.Int32 c_id_0 = pair.Key;
-		SkillUpgradedataInfo c_Value_1 = pair.Value;
+		int key = pair.Key;
+		SkillUpgradedataInfo value = pair.Value;
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
-				c_id_0 = reader.ReadInt32();
+				key = reader.ReadInt32();
 				break;
 			case 2:
 			{
-				SkillUpgradedataInfo c_02 = c_Value_1;
-				ProtoBuf.SubItemToken token_3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				SkillUpgradedataInfo s_03 = Read(c_02, reader);
-				ProtoBuf.ProtoReader.EndSubItem(token_3, reader);
-				if (s_03 == null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				SkillUpgradedataInfo result = Read(value, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (result == null)
 				{
 				}
 				else
 				{
-					c_Value_1 = s_03;
+					value = result;
 				}
 				break;
 			}
@@ -899,52 +883,51 @@ public sealed partial class MyGameInfoSerializer: ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		pair = new KeyValuePair<System.Int32, SkillUpgradedataInfo>(c_id_0, c_Value_1);
+		pair = new KeyValuePair<int, SkillUpgradedataInfo>(key, value);
 		return pair;
 	}
 
-    static void Write(KeyValuePair<System.Int32, ToastBuffItem> pair, ProtoWriter writer)
+    static void Write(KeyValuePair<int, ToastBuffItem> pair, ProtoWriter writer)
     {
-		System.Int32 c_id_0 = pair.Key;
+		int key = pair.Key;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(c_id_0, writer);
-		ToastBuffItem c_Value_1 = pair.Value;
-		if (c_Value_1 == null)
+		ProtoBuf.ProtoWriter.WriteInt32(key, writer);
+		ToastBuffItem value = pair.Value;
+		if (value == null)
 		{
 		}
 		else
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(c_Value_1, writer);
-			Write(c_Value_1, writer);
-			ProtoBuf.ProtoWriter.EndSubItem(token_2, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+			Write(value, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
     }
 
-    static KeyValuePair<System.Int32, ToastBuffItem> Read(KeyValuePair<System.Int32, ToastBuffItem> pair, ProtoReader reader)
+    static KeyValuePair<int, ToastBuffItem> Read(KeyValuePair<int, ToastBuffItem> pair, ProtoReader reader)
     {
-		System.Int32 c_id_0 = pair.Key;
-		ToastBuffItem c_Value_1 = pair.Value;
+		int key = pair.Key;
+		ToastBuffItem value = pair.Value;
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
-				c_id_0 = reader.ReadInt32();
+				key = reader.ReadInt32();
 				break;
 			case 2:
 			{
-				ToastBuffItem c_02 = c_Value_1;
-				ProtoBuf.SubItemToken token_3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				ToastBuffItem s_03 = Read(c_02, reader);
-				ProtoBuf.ProtoReader.EndSubItem(token_3, reader);
-				if (s_03 == null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				ToastBuffItem result = Read(value, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (result == null)
 				{
 				}
 				else
 				{
-					c_Value_1 = s_03;
+					value = result;
 				}
 				break;
 			}
@@ -953,52 +936,51 @@ public sealed partial class MyGameInfoSerializer: ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		pair = new KeyValuePair<System.Int32, ToastBuffItem>(c_id_0, c_Value_1);
+		pair = new KeyValuePair<int, ToastBuffItem>(key, value);
 		return pair;
 	}
 
-    static void Write(KeyValuePair<System.Int32, cTask> pair, ProtoWriter writer)
+    static void Write(KeyValuePair<int, cTask> pair, ProtoWriter writer)
     {
-		System.Int32 c_id_0 = pair.Key;
+		int key = pair.Key;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(c_id_0, writer);
-		cTask c_Value_1 = pair.Value;
-		if (c_Value_1 == null)
+		ProtoBuf.ProtoWriter.WriteInt32(key, writer);
+		cTask value = pair.Value;
+		if (value == null)
 		{
 		}
 		else
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(c_Value_1, writer);
-			Write(c_Value_1, writer);
-			ProtoBuf.ProtoWriter.EndSubItem(token_2, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+			Write(value, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
     }
 
-    static KeyValuePair<System.Int32, cTask> Read(KeyValuePair<System.Int32, cTask> pair, ProtoReader reader)
+    static KeyValuePair<int, cTask> Read(KeyValuePair<int, cTask> pair, ProtoReader reader)
     {
-		System.Int32 c_id_0 = pair.Key;
-		cTask c_Value_1 = pair.Value;
+		int key = pair.Key;
+		cTask value = pair.Value;
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
-				c_id_0 = reader.ReadInt32();
+				key = reader.ReadInt32();
 				break;
 			case 2:
 			{
-				cTask c_02 = c_Value_1;
-				ProtoBuf.SubItemToken token_3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-				cTask s_03 = Read(c_02, reader);
-				ProtoBuf.ProtoReader.EndSubItem(token_3, reader);
-				if (s_03 == null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				cTask result = Read(value, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				if (result == null)
 				{
 				}
 				else
 				{
-					c_Value_1 = s_03;
+					value = result;
 				}
 				break;
 			}
@@ -1007,25 +989,25 @@ public sealed partial class MyGameInfoSerializer: ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		pair = new KeyValuePair<System.Int32, cTask>(c_id_0, c_Value_1);
+		pair = new KeyValuePair<int, cTask>(key, value);
 		return pair;
 	}
 
-    static void Write(KeyValuePair<System.Int32, LineupEffectInfo> pair, ProtoWriter writer)
+    static void Write(KeyValuePair<int, LineupEffectInfo> pair, ProtoWriter writer)
     {
-		System.Int32 c_id_0 = pair.Key;
+		int key = pair.Key;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(c_id_0, writer);
-		LineupEffectInfo c_Value_1 = pair.Value;
-		if (c_Value_1 == null)
+		ProtoBuf.ProtoWriter.WriteInt32(key, writer);
+		LineupEffectInfo value = pair.Value;
+		if (value == null)
 		{
 		}
 		else
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoWriter.StartSubItem(c_Value_1, writer);
-			Write(c_Value_1, writer);
-			ProtoBuf.ProtoWriter.EndSubItem(token_2, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
+			Write(value, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
     }
 }
