@@ -4,10 +4,9 @@ using ProtoBuf.Meta;
 
 public sealed partial class MyGameInfoSerializer : TypeModel {
 	protected override void Serialize(int key, object value, ProtoWriter dest) {
-		int num = key;
-		switch (num / 128) {
+		switch (key / 128) {
 		case 0:
-			switch (num) {
+			switch (key) {
 			case 0:
 				Write((GameInfo)value, dest);
 				return;
@@ -395,7 +394,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel {
 			}
 			break;
 		case 1:
-			switch (num) {
+			switch (key) {
 			case 128:
 				Write((YunLiangRewardConfig)value, dest);
 				return;
@@ -435,10 +434,9 @@ public sealed partial class MyGameInfoSerializer : TypeModel {
 	}
 
 	protected override object Deserialize(int key, object value, ProtoReader source) {
-		int num = key;
-		switch (num / 128) {
+		switch (key / 128) {
 		case 0:
-			switch (num) {
+			switch (key) {
 			case 0:
 				return Read((GameInfo)value, source);
 			case 1:
@@ -698,7 +696,7 @@ public sealed partial class MyGameInfoSerializer : TypeModel {
 			}
 			break;
 		case 1:
-			switch (num) {
+			switch (key) {
 			case 128:
 				return Read((YunLiangRewardConfig)value, source);
 			case 129:
