@@ -133,8 +133,7 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 						ProtoReader.NoteObject(objN, source);
 						obj = objN;
 					}
-					int vINT32 = source.ReadInt32();
-					obj.ID = vINT32;
+					obj.ID = source.ReadInt32();
 					continue;
 				case 3:
 					if (obj == null)
@@ -156,8 +155,7 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 						ProtoReader.NoteObject(objN, source);
 						obj = objN;
 					}
-					vINT32 = source.ReadInt32();
-					obj.Rate = vINT32;
+					obj.Rate = source.ReadInt32();
 					continue;
 				default:
 				if (obj == null)
@@ -308,8 +306,7 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 						ProtoReader.NoteObject(objN, source);
 						obj = objN;
 					}
-					int vINT32 = source.ReadInt32();
-					obj.ID = vINT32;
+					obj.ID = source.ReadInt32();
 					continue;
 				case 2:
 					if (obj == null)
@@ -331,8 +328,7 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 						ProtoReader.NoteObject(objN, source);
 						obj = objN;
 					}
-					vINT32 = source.ReadInt32();
-					obj.Medal = vINT32;
+					obj.Medal = source.ReadInt32();
 					continue;
 				case 4:
 					if (obj == null)
@@ -341,8 +337,7 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 						ProtoReader.NoteObject(objN, source);
 						obj = objN;
 					}
-					vINT32 = source.ReadInt32();
-					obj.CityLevel = vINT32;
+					obj.CityLevel = source.ReadInt32();
 					continue;
 				default:
 				if (obj == null)
@@ -617,8 +612,7 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 						ProtoReader.NoteObject(objN, source);
 						obj = objN;
 					}
-					int vINT32 = source.ReadInt32();
-					obj.ID = vINT32;
+					obj.ID = source.ReadInt32();
 					continue;
 				case 2:
 					if (obj == null)
@@ -640,8 +634,7 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 						ProtoReader.NoteObject(objN, source);
 						obj = objN;
 					}
-					vINT32 = source.ReadInt32();
-					obj.LevelCap = vINT32;
+					obj.LevelCap = source.ReadInt32();
 					continue;
 				case 4:
 					if (obj == null)
@@ -650,8 +643,7 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 						ProtoReader.NoteObject(objN, source);
 						obj = objN;
 					}
-					vINT32 = source.ReadInt32();
-					obj.Effect = vINT32;
+					obj.Effect = source.ReadInt32();
 					continue;
 				case 5:
 					if (obj == null)
@@ -660,8 +652,7 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 						ProtoReader.NoteObject(objN, source);
 						obj = objN;
 					}
-					vINT32 = source.ReadInt32();
-					obj.EffectGrowth = vINT32;
+					obj.EffectGrowth = source.ReadInt32();
 					continue;
 				case 6:
 					if (obj == null)
@@ -670,8 +661,7 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 						ProtoReader.NoteObject(objN, source);
 						obj = objN;
 					}
-					vINT32 = source.ReadInt32();
-					obj.Pro = vINT32;
+					obj.Pro = source.ReadInt32();
 					continue;
 				case 7:
 					if (obj == null)
@@ -680,8 +670,7 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 						ProtoReader.NoteObject(objN, source);
 						obj = objN;
 					}
-					vINT32 = source.ReadInt32();
-					obj.ProGrowth = vINT32;
+					obj.ProGrowth = source.ReadInt32();
 					continue;
 				case 8:
 					if (obj == null)
@@ -703,8 +692,7 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 						ProtoReader.NoteObject(objN, source);
 						obj = objN;
 					}
-					vINT32 = source.ReadInt32();
-					obj.ZhengYing = vINT32;
+					obj.ZhengYing = source.ReadInt32();
 					continue;
 				case 10:
 					if (obj == null)
@@ -713,8 +701,7 @@ sealed public partial class MyGameInfoSerializer : TypeModel {
 						ProtoReader.NoteObject(objN, source);
 						obj = objN;
 					}
-					vINT32 = source.ReadInt32();
-					obj.AddType = vINT32;
+					obj.AddType = source.ReadInt32();
 					continue;
 				default:
 				if (obj == null)
